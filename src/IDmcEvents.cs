@@ -1,0 +1,39 @@
+using System;
+using System.Runtime.CompilerServices;
+using System.Runtime.InteropServices;
+using LormeFen;
+
+namespace LormeFen
+{
+  /// <summary>
+  /// Interop Type: IDMCEvents
+  /// </summary>
+  [Guid("F82A6EA7-310F-4678-A918-19496835625F"),
+  InterfaceType((short)1),
+  ComImport()]
+  public interface IDmcEvents
+  {
+    /// <summary>
+    /// The vtable order here is OnDropDone, then drag, then drop, and it must match the native
+    /// event interface.
+    /// </summary>
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    void OnDropDone();
+
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    bool OnQueryDragEnabled(
+      [In] bool PageMove);
+
+    /// <summary>
+    /// The result decides whether a drop is accepted; DropIndex is where the PageCount pages would
+    /// be inserted.
+    /// </summary>
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    bool OnQueryDropEnabled(
+      [In, MarshalAs(UnmanagedType.IUnknown)] object SrcDocument, 
+      [In] bool PageMove, 
+      [In] int PageCount, 
+      [In] int DropIndex);
+
+  }
+}

@@ -1,0 +1,10 @@
+namespace LormeFen {
+    using System.Runtime.InteropServices;
+
+    /// <summary>
+    /// Delegate for AfterZonesChanged, carrying the zone index and change code.
+    /// </summary>
+    [ComVisible(false)]
+    [TypeLibType(((short)(16)))]
+    public delegate void _IIvcEvents_AfterZonesChangedEventHandler([In] int ZoneIndex, [In] int Change);
+}

@@ -1,0 +1,10 @@
+namespace LormeFen {
+    using System.Runtime.InteropServices;
+
+    /// <summary>
+    /// Delegate for TrainingDataChange, which carries no arguments.
+    /// </summary>
+    [ComVisible(false)]
+    [TypeLibType(((short)(16)))]
+    public delegate void _ITecEvents_TrainingDataChangeEventHandler();
+}

@@ -1,0 +1,10 @@
+namespace LormeFen {
+    using System.Runtime.InteropServices;
+
+    /// <summary>
+    /// Delegate for OnQueryDragEnabled; the handler must set bEnable.
+    /// </summary>
+    [ComVisible(false)]
+    [TypeLibType(((short)(16)))]
+    public delegate void _ITvcEvents_OnQueryDragEnabledEventHandler([In] bool PageMove, out bool bEnable);
+}
