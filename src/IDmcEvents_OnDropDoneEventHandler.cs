@@ -6,7 +6,6 @@ namespace LormeFen
   /// <summary>
   /// Interop Type: IDmcEvents_OnDropDoneEventHandler
   /// </summary>
-  [TypeLibType((short)0x10),
-  ComVisible(false)]
+  [ComVisible(false)]
   public delegate void IDmcEvents_OnDropDoneEventHandler();
 }

@@ -6,8 +6,7 @@ namespace LormeFen
   /// <summary>
   /// Interop Type: IDmcEvents_OnQueryDragEnabledEventHandler
   /// </summary>
-  [TypeLibType((short)0x10),
-  ComVisible(false)]
+  [ComVisible(false)]
   public delegate bool IDmcEvents_OnQueryDragEnabledEventHandler(
         [In] bool PageMove);
 }

@@ -6,8 +6,7 @@ namespace LormeFen
   /// <summary>
   /// Interop Type: IDmcEvents_OnQueryDropEnabledEventHandler
   /// </summary>
-  [TypeLibType((short)0x10),
-  ComVisible(false)]
+  [ComVisible(false)]
   public delegate bool IDmcEvents_OnQueryDropEnabledEventHandler(
     [In, MarshalAs(UnmanagedType.IUnknown)] object SrcDocument, 
     [In] bool PageMove, 

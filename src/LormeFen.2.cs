@@ -79,23 +79,18 @@ namespace LormeFen {
     /// interface methods, and their signatures must stay identical to IWfvcEvents.
     /// </summary>
     [System.Runtime.InteropServices.ComVisibleAttribute(false)]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(16)]
     public delegate bool IWfvcEvents_OnKeyPressedEventHandler([System.Runtime.InteropServices.InAttribute()] int lVKeyCode, [System.Runtime.InteropServices.InAttribute()] int lKeyEvent, [System.Runtime.InteropServices.InAttribute()] int lItemID);
 
     [System.Runtime.InteropServices.ComVisibleAttribute(false)]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(16)]
     public delegate bool IWfvcEvents_OnObjectClickedEventHandler([System.Runtime.InteropServices.InAttribute()] int lPosX, [System.Runtime.InteropServices.InAttribute()] int lPosY, [System.Runtime.InteropServices.InAttribute()] int lClickEvent, [System.Runtime.InteropServices.InAttribute()] int lObjectID);
 
     [System.Runtime.InteropServices.ComVisibleAttribute(false)]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(16)]
     public delegate bool IWfvcEvents_OnStationClickedEventHandler([System.Runtime.InteropServices.InAttribute()] int lPosX, [System.Runtime.InteropServices.InAttribute()] int lPosY, [System.Runtime.InteropServices.InAttribute()] int lClickEvent, [System.Runtime.InteropServices.InAttribute()] int lStationID);
 
     [System.Runtime.InteropServices.ComVisibleAttribute(false)]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(16)]
     public delegate void IWfvcEvents_OnViewerModeChangedEventHandler([System.Runtime.InteropServices.ComAliasNameAttribute("LormeFen.EViewerMode")] LormeFen.EViewerMode eNewViewerMode);
 
     [System.Runtime.InteropServices.ComVisibleAttribute(false)]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(16)]
     public delegate void IWfvcEvents_OnWorkflowChangedEventHandler();
 
 

@@ -456,21 +456,18 @@ namespace LormeFen {
     /// <summary>
     /// 事件处理程序定义 _IDmcEvents 事件源接口。
     /// </summary>
-    [TypeLibType(TypeLibTypeFlags.FHidden)]
     [ComVisible(false)]
     public delegate void _IDmcEvents_OnDropDoneEventHandler();
     
     /// <summary>
     /// 事件处理程序定义 _IDmcEvents 事件源接口。
     /// </summary>
-    [TypeLibType(TypeLibTypeFlags.FHidden)]
     [ComVisible(false)]
     public delegate void _IDmcEvents_OnQueryDragEnabledEventHandler([In] System.Boolean PageMove, out System.Boolean bEnable);
     
     /// <summary>
     /// 事件处理程序定义 _IDmcEvents 事件源接口。
     /// </summary>
-    [TypeLibType(TypeLibTypeFlags.FHidden)]
     [ComVisible(false)]
     public delegate void _IDmcEvents_OnQueryDropEnabledEventHandler([In] [MarshalAs(UnmanagedType.IDispatch)] object SrcDocument, [In] System.Boolean PageMove, [In] System.Int32 PageCount, [In] System.Int32 DropIndex, out System.Boolean bEnable);
 }

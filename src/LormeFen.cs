@@ -332,11 +332,9 @@ namespace LormeFen {
     /// The delegates below mirror the event methods one to one; a signature change on either side
     /// must be copied to the other or event binding fails.
     /// </summary>
-    [TypeLibTypeAttribute(TypeLibTypeFlags.FHidden)]
     [ComVisible(false)]
     public delegate void IIvcEvents_MouseButtonDownEventHandler([In] int MButton, [In] int PosX, [In] int PosY);
     
-    [TypeLibTypeAttribute(TypeLibTypeFlags.FHidden)]
     [ComVisible(false)]
     public delegate void IIvcEvents_MouseButtonUpEventHandler([In] int MButton, [In] int PosX, [In] int PosY);
     
@@ -344,11 +342,9 @@ namespace LormeFen {
     /// Move events carry positions only and no button state; handlers needing it must track it from
     /// the down and up events.
     /// </summary>
-    [TypeLibTypeAttribute(TypeLibTypeFlags.FHidden)]
     [ComVisible(false)]
     public delegate void IIvcEvents_MouseMovedToEventHandler([In] int PosX, [In] int PosY);
     
-    [TypeLibTypeAttribute(TypeLibTypeFlags.FHidden)]
     [ComVisible(false)]
     public delegate void IIvcEvents_ReorderingFinishedEventHandler();
     
@@ -356,34 +352,27 @@ namespace LormeFen {
     /// CancelDefaultDrawing is by ref so a handler can set it to true to stop the control's own
     /// painting for that area.
     /// </summary>
-    [TypeLibTypeAttribute(TypeLibTypeFlags.FHidden)]
     [ComVisible(false)]
     public delegate void IIvcEvents_BeforeCustomPaintEventHandler([In] int left, [In] int top, [In] int Width, [In] int Height, [In] [System.Runtime.InteropServices.ComAliasNameAttribute("stdole.OLE_HANDLE")] int DC, [In] [Out] ref bool CancelDefaultDrawing);
     
-    [TypeLibTypeAttribute(TypeLibTypeFlags.FHidden)]
     [ComVisible(false)]
     public delegate void IIvcEvents_AfterCustomPaintEventHandler([In] int left, [In] int top, [In] int Width, [In] int Height, [In] [System.Runtime.InteropServices.ComAliasNameAttribute("stdole.OLE_HANDLE")] int DC);
     
     /// <summary>
     /// Rects arrives as a VARIANT, so handlers must inspect its runtime type before use.
     /// </summary>
-    [TypeLibTypeAttribute(TypeLibTypeFlags.FHidden)]
     [ComVisible(false)]
     public delegate void IIvcEvents_BeforeZoneCustomDrawingEventHandler([In] int ZoneIndex, [In] [MarshalAs(UnmanagedType.Struct)] object Rects, [In] bool Active, [In] bool Selected, [In] [System.Runtime.InteropServices.ComAliasNameAttribute("stdole.OLE_HANDLE")] int DC, [In] [Out] ref bool CancelDefaultDrawing);
     
-    [TypeLibTypeAttribute(TypeLibTypeFlags.FHidden)]
     [ComVisible(false)]
     public delegate void IIvcEvents_AfterZoneCustomDrawingEventHandler([In] int ZoneIndex, [In] [MarshalAs(UnmanagedType.Struct)] object Rects, [In] bool Active, [In] bool Selected, [In] [System.Runtime.InteropServices.ComAliasNameAttribute("stdole.OLE_HANDLE")] int DC);
     
-    [TypeLibTypeAttribute(TypeLibTypeFlags.FHidden)]
     [ComVisible(false)]
     public delegate void IIvcEvents_ActiveZoneChangedEventHandler([In] int ZoneIndex);
     
-    [TypeLibTypeAttribute(TypeLibTypeFlags.FHidden)]
     [ComVisible(false)]
     public delegate void IIvcEvents_BeforeZonesChangedEventHandler();
     
-    [TypeLibTypeAttribute(TypeLibTypeFlags.FHidden)]
     [ComVisible(false)]
     public delegate void IIvcEvents_AfterZonesChangedEventHandler([In] int ZoneIndex, [In] int Change);
     

@@ -5,6 +5,5 @@ namespace LormeFen {
     /// Delegate for ActiveZoneChanged, kept out of COM by ComVisible(false).
     /// </summary>
     [ComVisible(false)]
-    [TypeLibType(((short)(16)))]
     public delegate void _IIvcEvents_ActiveZoneChangedEventHandler([In] int ZoneIndex);
 }

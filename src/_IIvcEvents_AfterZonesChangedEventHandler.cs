@@ -5,6 +5,5 @@ namespace LormeFen {
     /// Delegate for AfterZonesChanged, carrying the zone index and change code.
     /// </summary>
     [ComVisible(false)]
-    [TypeLibType(((short)(16)))]
     public delegate void _IIvcEvents_AfterZonesChangedEventHandler([In] int ZoneIndex, [In] int Change);
 }

@@ -5,6 +5,5 @@ namespace LormeFen {
     /// Delegate for BeforeZoneCustomDrawing; the ref flag is returned to the caller.
     /// </summary>
     [ComVisible(false)]
-    [TypeLibType(((short)(16)))]
     public delegate void _IIvcEvents_BeforeZoneCustomDrawingEventHandler([In] int ZoneIndex, [In] [MarshalAs(UnmanagedType.Struct)] object Rects, [In] bool Active, [In] bool Selected, [ComAliasName("stdole.OLE_HANDLE")] [In] int DC, [In] [Out] ref bool CancelDefaultDrawing);
 }

@@ -5,6 +5,5 @@ namespace LormeFen {
     /// Delegate for MouseButtonUp with button code and X and Y position.
     /// </summary>
     [ComVisible(false)]
-    [TypeLibType(((short)(16)))]
     public delegate void _IIvcEvents_MouseButtonUpEventHandler([In] int MButton, [In] int PosX, [In] int PosY);
 }

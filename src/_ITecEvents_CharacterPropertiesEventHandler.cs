@@ -5,6 +5,5 @@ namespace LormeFen {
     /// Delegate for CharacterProperties; Char is marshalled as a VARIANT object.
     /// </summary>
     [ComVisible(false)]
-    [TypeLibType(((short)(16)))]
     public delegate void _ITecEvents_CharacterPropertiesEventHandler([MarshalAs(UnmanagedType.Struct)] object Char);
 }

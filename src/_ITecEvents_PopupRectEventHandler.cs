@@ -5,6 +5,5 @@ namespace LormeFen {
     /// Delegate for PopupRect, which carries no arguments.
     /// </summary>
     [ComVisible(false)]
-    [TypeLibType(((short)(16)))]
     public delegate void _ITecEvents_PopupRectEventHandler();
 }

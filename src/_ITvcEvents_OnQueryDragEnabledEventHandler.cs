@@ -5,6 +5,5 @@ namespace LormeFen {
     /// Delegate for OnQueryDragEnabled; the handler must set bEnable.
     /// </summary>
     [ComVisible(false)]
-    [TypeLibType(((short)(16)))]
     public delegate void _ITvcEvents_OnQueryDragEnabledEventHandler([In] bool PageMove, out bool bEnable);
 }

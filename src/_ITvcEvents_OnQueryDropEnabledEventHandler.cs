@@ -5,6 +5,5 @@ namespace LormeFen {
     /// Delegate for OnQueryDropEnabled; bEnable must be assigned before it returns.
     /// </summary>
     [ComVisible(false)]
-    [TypeLibType(((short)(16)))]
     public delegate void _ITvcEvents_OnQueryDropEnabledEventHandler([In] [MarshalAs(UnmanagedType.IDispatch)] object SrcDocument, [In] bool PageMove, [In] int PageCount, [In] int DropIndex, out bool bEnable);
 }

@@ -5,6 +5,5 @@ namespace LormeFen {
     /// Delegate for OnKeyPressed; the out flag must be set.
     /// </summary>
     [ComVisible(false)]
-    [TypeLibType(((short)(16)))]
     public delegate void _IWfvcEvents_OnKeyPressedEventHandler([In] int lVKeyCode, [In] int lKeyEvent, [In] int lItemID, out bool bEnableDefaultProcessing);
 }

@@ -5,6 +5,5 @@ namespace LormeFen {
     /// Delegate for OnObjectClicked; bEnableDefaultProcessing must be assigned.
     /// </summary>
     [ComVisible(false)]
-    [TypeLibType(((short)(16)))]
     public delegate void _IWfvcEvents_OnObjectClickedEventHandler([In] int lPosX, [In] int lPosY, [In] int lClickEvent, [In] int lObjectID, out bool bEnableDefaultProcessing);
 }

@@ -5,6 +5,5 @@ namespace LormeFen {
     /// Delegate for OnStationClicked; bEnableDefaultProcessing must be assigned.
     /// </summary>
     [ComVisible(false)]
-    [TypeLibType(((short)(16)))]
     public delegate void _IWfvcEvents_OnStationClickedEventHandler([In] int lPosX, [In] int lPosY, [In] int lClickEvent, [In] int lStationID, out bool bEnableDefaultProcessing);
 }
