@@ -439,14 +439,14 @@ namespace LormeFen {
         /// </summary>
         [PreserveSig]
         [DispId(2)]
-        void OnQueryDragEnabled([In] System.Boolean PageMove, out System.Boolean bEnable);
+        void OnQueryDragEnabled([In] System.Boolean PageMove, [In] [Out] ref System.Boolean bEnable);
         
         /// <summary>
         /// _IDmcEvents 接口的 OnQueryDropEnabled 成员的定义。
         /// </summary>
         [PreserveSig]
         [DispId(3)]
-        void OnQueryDropEnabled([In] [MarshalAs(UnmanagedType.IDispatch)] object SrcDocument, [In] System.Boolean PageMove, [In] System.Int32 PageCount, [In] System.Int32 DropIndex, out System.Boolean bEnable);
+        void OnQueryDropEnabled([In] [MarshalAs(UnmanagedType.IDispatch)] object SrcDocument, [In] System.Boolean PageMove, [In] System.Int32 PageCount, [In] System.Int32 DropIndex, [In] [Out] ref System.Boolean bEnable);
     }
 }
 namespace LormeFen {

@@ -18,17 +18,18 @@ namespace LormeFen {
         void OnDropDone();
         
         /// <summary>
-        /// bEnable is an out parameter, so every handler has to assign it before returning.
+        /// bEnable is in/out: a handler's answer goes back to the control, and with no handler the
+        /// control's own value stays.
         /// </summary>
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
         [DispId(2)]
-        void OnQueryDragEnabled([In] bool PageMove, out bool bEnable);
+        void OnQueryDragEnabled([In] bool PageMove, [In] [Out] ref bool bEnable);
         
         /// <summary>
         /// SrcDocument is passed as an IDispatch and may come from another document.
         /// </summary>
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
         [DispId(3)]
-        void OnQueryDropEnabled([In] [MarshalAs(UnmanagedType.IDispatch)] object SrcDocument, [In] bool PageMove, [In] int PageCount, [In] int DropIndex, out bool bEnable);
+        void OnQueryDropEnabled([In] [MarshalAs(UnmanagedType.IDispatch)] object SrcDocument, [In] bool PageMove, [In] int PageCount, [In] int DropIndex, [In] [Out] ref bool bEnable);
     }
 }

@@ -18,23 +18,23 @@ namespace LormeFen {
         void OnWorkflowChanged();
         
         /// <summary>
-        /// bEnableDefaultProcessing is out, so every handler must set it to decide the control's
-        /// own reaction.
+        /// bEnableDefaultProcessing is in/out: a handler's answer decides the control's own
+        /// reaction, and with no handler the control's value stays.
         /// </summary>
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
         [DispId(2)]
-        void OnStationClicked([In] int lPosX, [In] int lPosY, [In] int lClickEvent, [In] int lStationID, out bool bEnableDefaultProcessing);
+        void OnStationClicked([In] int lPosX, [In] int lPosY, [In] int lClickEvent, [In] int lStationID, [In] [Out] ref bool bEnableDefaultProcessing);
         
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
         [DispId(3)]
-        void OnObjectClicked([In] int lPosX, [In] int lPosY, [In] int lClickEvent, [In] int lObjectID, out bool bEnableDefaultProcessing);
+        void OnObjectClicked([In] int lPosX, [In] int lPosY, [In] int lClickEvent, [In] int lObjectID, [In] [Out] ref bool bEnableDefaultProcessing);
         
         /// <summary>
-        /// lVKeyCode is a virtual-key code; the out flag must be assigned.
+        /// lVKeyCode is a virtual-key code; the flag works as in OnStationClicked.
         /// </summary>
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
         [DispId(4)]
-        void OnKeyPressed([In] int lVKeyCode, [In] int lKeyEvent, [In] int lItemID, out bool bEnableDefaultProcessing);
+        void OnKeyPressed([In] int lVKeyCode, [In] int lKeyEvent, [In] int lItemID, [In] [Out] ref bool bEnableDefaultProcessing);
         
         /// <summary>
         /// EViewerMode is referenced under this alias; the shown enum is tagEViewerMode.
