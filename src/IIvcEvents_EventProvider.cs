@@ -828,6 +828,32 @@ namespace LormeFen
         }
 
         /// <summary>
+        /// Unadvises every helper still listed and releases the connection point, leaving the
+        /// provider as after its last remove.
+        /// </summary>
+        private void Finalize()
+        {
+            System.Threading.Monitor.Enter(this);
+            try
+            {
+                if ((object)this.m_ConnectionPoint != null)
+                {
+                    foreach (IIvcEvents_SinkHelper tempSinkHelper in this.m_aEventSinkHelpers)
+                    {
+                        this.m_ConnectionPoint.Unadvise(tempSinkHelper.m_dwCookie);
+                    }
+                    System.Runtime.InteropServices.Marshal.ReleaseComObject(this.m_ConnectionPoint);
+                    this.m_ConnectionPoint = null;
+                    this.m_aEventSinkHelpers = null;
+                }
+            }
+            finally
+            {
+                System.Threading.Monitor.Exit(this);
+            }
+        }
+
+        /// <summary>
         /// Runs the finalizer's work now, then tells the GC not to run the finalizer again.
         /// </summary>
         public void Dispose()

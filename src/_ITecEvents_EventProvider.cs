@@ -257,6 +257,22 @@ namespace LormeFen {
 		
 		#region "IDisposable interface"
 		
+		// Unadvises every sink still listed and releases the connection point, leaving the
+		// provider as after its last remove.
+		private void Finalize() {
+			Monitor.Enter(this);
+			try {
+				if (m_ConnectionPoint != null) {
+					foreach (_ITecEvents_SinkHelper sinkHelper in m_aEventSinkHelpers) {
+						m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
+					}
+					Marshal.ReleaseComObject(m_ConnectionPoint);
+					m_ConnectionPoint = null;
+					m_aEventSinkHelpers = null;
+				}
+			} finally {Monitor.Exit(this);}
+		}
+		
 		// This function provides a public mechanism of cleaning up
 		// the event provider.
 		public void Dispose() {

@@ -181,6 +181,25 @@ namespace LormeFen
             m_ConnectionPointContainer = (UCOMIConnectionPointContainer)A_1;
         }
 
+        /// <summary>
+        /// Unadvises every helper still listed and releases the connection point, leaving the
+        /// provider as after its last remove.
+        /// </summary>
+        private void Finalize()
+        {
+            lock (this)
+            {
+                if (m_ConnectionPoint == null) return;
+                foreach (_ITvcEvents_SinkHelper tmpSinkHelper in m_aEventSinkHelpers)
+                {
+                    m_ConnectionPoint.Unadvise(tmpSinkHelper.m_dwCookie);
+                }
+                Marshal.ReleaseComObject(m_ConnectionPoint);
+                m_ConnectionPoint = null;
+                m_aEventSinkHelpers = null;
+            }
+        }
+
         public void Dispose()
         {
             // Runs the same cleanup as finalization, then suppresses the finalizer so that this
@@ -427,6 +446,25 @@ namespace LormeFen
             m_ConnectionPointContainer = (UCOMIConnectionPointContainer)A_1;
         }
 
+        /// <summary>
+        /// Unadvises every helper still listed and releases the connection point, leaving the
+        /// provider as after its last remove.
+        /// </summary>
+        private void Finalize()
+        {
+            lock (this)
+            {
+                if (m_ConnectionPoint == null) return;
+                foreach (_IWfvcEvents_SinkHelper tmpSinkHelper in m_aEventSinkHelpers)
+                {
+                    m_ConnectionPoint.Unadvise(tmpSinkHelper.m_dwCookie);
+                }
+                Marshal.ReleaseComObject(m_ConnectionPoint);
+                m_ConnectionPoint = null;
+                m_aEventSinkHelpers = null;
+            }
+        }
+
         public void Dispose()
         {
             // Finalization is suppressed after the cleanup runs, so the cleanup does not run
@@ -584,6 +622,25 @@ namespace LormeFen
         public IDmcEvents_EventProvider(Object A_1)
         {
             m_ConnectionPointContainer = (UCOMIConnectionPointContainer)A_1;
+        }
+
+        /// <summary>
+        /// Unadvises every helper still listed and releases the connection point, leaving the
+        /// provider as after its last remove.
+        /// </summary>
+        private void Finalize()
+        {
+            lock (this)
+            {
+                if (m_ConnectionPoint == null) return;
+                foreach (IDmcEvents_SinkHelper tmpSinkHelper in m_aEventSinkHelpers)
+                {
+                    m_ConnectionPoint.Unadvise(tmpSinkHelper.m_dwCookie);
+                }
+                Marshal.ReleaseComObject(m_ConnectionPoint);
+                m_ConnectionPoint = null;
+                m_aEventSinkHelpers = null;
+            }
         }
 
         public void Dispose()
