@@ -7,6 +7,16 @@ using LormeFen;
 namespace LormeFen
 {
     /// <summary>
+    /// Coclass interface of CmcClass: ICmc.
+    /// </summary>
+    [ComImport,
+    Guid("82D6C408-5801-4B35-BF12-ECAB6C283874"),
+    CoClass(typeof(CmcClass))]
+    public interface Cmc : ICmc
+    {
+    }
+
+    /// <summary>
     /// CMC control ActiveX class.
     /// This class is only designed for IQueryInterface.In the constructor of 
     /// the RCW, it will achieve the CoCreateInstance when this RCW was generated.

@@ -7,6 +7,16 @@ using LormeFen;
 namespace LormeFen
 {
     /// <summary>
+    /// Coclass interface of DmcClass: IDmc and the events of _IDmcEvents.
+    /// </summary>
+    [ComImport,
+    Guid("031DF0F0-263F-4A0B-BA28-6AC8A5EA8023"),
+    CoClass(typeof(DmcClass))]
+    public interface Dmc : IDmc, _IDmcEvents_Event
+    {
+    }
+
+    /// <summary>
     /// DMC control ActiveX class.
     /// This class is only designed for IQueryInterface.In the constructor of 
     /// the RCW, it will achieve the CoCreateInstance when this RCW was generated.
@@ -51,5 +61,23 @@ namespace LormeFen
         public virtual extern void Int_Attach([In, MarshalAs(UnmanagedType.IUnknown)] object Document);
         [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern void Int_Detach();
+        /// <summary>
+        /// Handlers added here go to the providers that _IDmcEvents_Event and IDmcEvents_Event name.
+        /// </summary>
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void add_OnDropDone(LormeFen.IDmcEvents_OnDropDoneEventHandler A_1);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void remove_OnDropDone(LormeFen.IDmcEvents_OnDropDoneEventHandler A_1);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void add_OnQueryDragEnabled(LormeFen.IDmcEvents_OnQueryDragEnabledEventHandler A_1);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void remove_OnQueryDragEnabled(LormeFen.IDmcEvents_OnQueryDragEnabledEventHandler A_1);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void add_OnQueryDropEnabled(LormeFen.IDmcEvents_OnQueryDropEnabledEventHandler A_1);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void remove_OnQueryDropEnabled(LormeFen.IDmcEvents_OnQueryDropEnabledEventHandler A_1);
+        public virtual extern event LormeFen._IDmcEvents_OnDropDoneEventHandler OnDropDone;
+        public virtual extern event LormeFen._IDmcEvents_OnQueryDragEnabledEventHandler OnQueryDragEnabled;
+        public virtual extern event LormeFen._IDmcEvents_OnQueryDropEnabledEventHandler OnQueryDropEnabled;
     }
 }

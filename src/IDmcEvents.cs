@@ -36,4 +36,22 @@ namespace LormeFen
       [In] int DropIndex);
 
   }
+
+  /// <summary>
+  /// The runtime creates IDmcEvents_EventProvider for the control when a handler is added here.
+  /// </summary>
+  [ComEventInterface(typeof(IDmcEvents), typeof(IDmcEvents_EventProvider)),
+  ComVisible(false),
+  TypeLibType(TypeLibTypeFlags.FHidden)]
+  public interface IDmcEvents_Event
+  {
+    void add_OnDropDone(IDmcEvents_OnDropDoneEventHandler A_1);
+    void remove_OnDropDone(IDmcEvents_OnDropDoneEventHandler A_1);
+
+    void add_OnQueryDragEnabled(IDmcEvents_OnQueryDragEnabledEventHandler A_1);
+    void remove_OnQueryDragEnabled(IDmcEvents_OnQueryDragEnabledEventHandler A_1);
+
+    void add_OnQueryDropEnabled(IDmcEvents_OnQueryDropEnabledEventHandler A_1);
+    void remove_OnQueryDropEnabled(IDmcEvents_OnQueryDropEnabledEventHandler A_1);
+  }
 }

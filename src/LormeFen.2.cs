@@ -125,6 +125,31 @@ namespace LormeFen {
     }
 
     /// <summary>
+    /// The runtime creates IWfvcEvents_EventProvider for the control when a handler is added here.
+    /// </summary>
+    [System.Runtime.InteropServices.ComEventInterfaceAttribute(typeof(LormeFen.IWfvcEvents), typeof(LormeFen.IWfvcEvents_EventProvider))]
+    [System.Runtime.InteropServices.ComVisibleAttribute(false)]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(16)]
+    public interface IWfvcEvents_Event 
+    {
+        event LormeFen.IWfvcEvents_OnWorkflowChangedEventHandler OnWorkflowChanged;
+        event LormeFen.IWfvcEvents_OnStationClickedEventHandler OnStationClicked;
+        event LormeFen.IWfvcEvents_OnObjectClickedEventHandler OnObjectClicked;
+        event LormeFen.IWfvcEvents_OnKeyPressedEventHandler OnKeyPressed;
+        event LormeFen.IWfvcEvents_OnViewerModeChangedEventHandler OnViewerModeChanged;
+    }
+
+    /// <summary>
+    /// Coclass interface of IvcClass: IIvc and the events of _IIvcEvents.
+    /// </summary>
+    [System.Runtime.InteropServices.ComImportAttribute()]
+    [System.Runtime.InteropServices.GuidAttribute("4488E994-91FD-4CDE-AC9A-2839C5D79831")]
+    [System.Runtime.InteropServices.CoClassAttribute(typeof(LormeFen.IvcClass))]
+    public interface Ivc : LormeFen.IIvc, LormeFen._IIvcEvents_Event 
+    {
+    }
+
+    /// <summary>
     /// No class interface is generated (ClassInterface 0), so only the listed interfaces are
     /// exposed. TypeLibType 2 marks the coclass as creatable.
     /// </summary>
@@ -242,6 +267,108 @@ namespace LormeFen {
 
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public virtual extern void Int_Detach();
+
+
+        /// <summary>
+        /// Handlers added here go to the providers that _IIvcEvents_Event and IIvcEvents_Event name.
+        /// </summary>
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        public virtual extern void add_MouseButtonDown(LormeFen._IIvcEvents_MouseButtonDownEventHandler A_1);
+
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        public virtual extern void remove_MouseButtonDown(LormeFen._IIvcEvents_MouseButtonDownEventHandler A_1);
+
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        public virtual extern void add_MouseButtonUp(LormeFen._IIvcEvents_MouseButtonUpEventHandler A_1);
+
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        public virtual extern void remove_MouseButtonUp(LormeFen._IIvcEvents_MouseButtonUpEventHandler A_1);
+
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        public virtual extern void add_MouseMovedTo(LormeFen._IIvcEvents_MouseMovedToEventHandler A_1);
+
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        public virtual extern void remove_MouseMovedTo(LormeFen._IIvcEvents_MouseMovedToEventHandler A_1);
+
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        public virtual extern void add_ReorderingFinished(LormeFen._IIvcEvents_ReorderingFinishedEventHandler A_1);
+
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        public virtual extern void remove_ReorderingFinished(LormeFen._IIvcEvents_ReorderingFinishedEventHandler A_1);
+
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        public virtual extern void add_BeforeCustomPaint(LormeFen._IIvcEvents_BeforeCustomPaintEventHandler A_1);
+
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        public virtual extern void remove_BeforeCustomPaint(LormeFen._IIvcEvents_BeforeCustomPaintEventHandler A_1);
+
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        public virtual extern void add_AfterCustomPaint(LormeFen._IIvcEvents_AfterCustomPaintEventHandler A_1);
+
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        public virtual extern void remove_AfterCustomPaint(LormeFen._IIvcEvents_AfterCustomPaintEventHandler A_1);
+
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        public virtual extern void add_BeforeZoneCustomDrawing(LormeFen._IIvcEvents_BeforeZoneCustomDrawingEventHandler A_1);
+
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        public virtual extern void remove_BeforeZoneCustomDrawing(LormeFen._IIvcEvents_BeforeZoneCustomDrawingEventHandler A_1);
+
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        public virtual extern void add_AfterZoneCustomDrawing(LormeFen._IIvcEvents_AfterZoneCustomDrawingEventHandler A_1);
+
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        public virtual extern void remove_AfterZoneCustomDrawing(LormeFen._IIvcEvents_AfterZoneCustomDrawingEventHandler A_1);
+
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        public virtual extern void add_ActiveZoneChanged(LormeFen._IIvcEvents_ActiveZoneChangedEventHandler A_1);
+
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        public virtual extern void remove_ActiveZoneChanged(LormeFen._IIvcEvents_ActiveZoneChangedEventHandler A_1);
+
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        public virtual extern void add_BeforeZonesChanged(LormeFen._IIvcEvents_BeforeZonesChangedEventHandler A_1);
+
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        public virtual extern void remove_BeforeZonesChanged(LormeFen._IIvcEvents_BeforeZonesChangedEventHandler A_1);
+
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        public virtual extern void add_AfterZonesChanged(LormeFen._IIvcEvents_AfterZonesChangedEventHandler A_1);
+
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        public virtual extern void remove_AfterZonesChanged(LormeFen._IIvcEvents_AfterZonesChangedEventHandler A_1);
+
+        public virtual extern event LormeFen.IIvcEvents_MouseButtonDownEventHandler MouseButtonDown;
+
+        public virtual extern event LormeFen.IIvcEvents_MouseButtonUpEventHandler MouseButtonUp;
+
+        public virtual extern event LormeFen.IIvcEvents_MouseMovedToEventHandler MouseMovedTo;
+
+        public virtual extern event LormeFen.IIvcEvents_ReorderingFinishedEventHandler ReorderingFinished;
+
+        public virtual extern event LormeFen.IIvcEvents_BeforeCustomPaintEventHandler BeforeCustomPaint;
+
+        public virtual extern event LormeFen.IIvcEvents_AfterCustomPaintEventHandler AfterCustomPaint;
+
+        public virtual extern event LormeFen.IIvcEvents_BeforeZoneCustomDrawingEventHandler BeforeZoneCustomDrawing;
+
+        public virtual extern event LormeFen.IIvcEvents_AfterZoneCustomDrawingEventHandler AfterZoneCustomDrawing;
+
+        public virtual extern event LormeFen.IIvcEvents_ActiveZoneChangedEventHandler ActiveZoneChanged;
+
+        public virtual extern event LormeFen.IIvcEvents_BeforeZonesChangedEventHandler BeforeZonesChanged;
+
+        public virtual extern event LormeFen.IIvcEvents_AfterZonesChangedEventHandler AfterZonesChanged;
+    }
+
+    /// <summary>
+    /// Coclass interface of SpcClass: ISpc.
+    /// </summary>
+    [System.Runtime.InteropServices.ComImportAttribute()]
+    [System.Runtime.InteropServices.GuidAttribute("6B09C3B5-FD92-4E27-8568-F95F82DB374C")]
+    [System.Runtime.InteropServices.CoClassAttribute(typeof(LormeFen.SpcClass))]
+    public interface Spc : LormeFen.ISpc 
+    {
     }
 
     [System.Runtime.InteropServices.ClassInterfaceAttribute(((short)(0)))]

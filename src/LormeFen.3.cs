@@ -4,6 +4,15 @@ namespace LormeFen {
     
     
     /// <summary>
+    /// Coclass interface of TecClass: ITec and the events of _ITecEvents.
+    /// </summary>
+    [ComImport()]
+    [Guid("A8BDAF3B-727E-42E9-B4C6-EA3ABCE155A4")]
+    [CoClass(typeof(TecClass))]
+    public interface Tec : ITec, _ITecEvents_Event {
+    }
+    
+    /// <summary>
     ///TecClass 的 COM 类包装。
     ///</summary>
     [ComImport()]
@@ -219,8 +228,68 @@ namespace LormeFen {
         
         [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern void Int_Detach();
+        
+        /// <summary>
+        /// Handlers added here go to the providers that _ITecEvents_Event and ITecEvents_Event name.
+        /// </summary>
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void add_SelChange(_ITecEvents_SelChangeEventHandler A_1);
+        
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void remove_SelChange(_ITecEvents_SelChangeEventHandler A_1);
+        
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void add_CharacterProperties(_ITecEvents_CharacterPropertiesEventHandler A_1);
+        
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void remove_CharacterProperties(_ITecEvents_CharacterPropertiesEventHandler A_1);
+        
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void add_PopupRect(_ITecEvents_PopupRectEventHandler A_1);
+        
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void remove_PopupRect(_ITecEvents_PopupRectEventHandler A_1);
+        
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void add_TrainingDataChange(_ITecEvents_TrainingDataChangeEventHandler A_1);
+        
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void remove_TrainingDataChange(_ITecEvents_TrainingDataChangeEventHandler A_1);
+        
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void add_SelChange(ITecEvents_SelChangeEventHandler A_1);
+        
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void remove_SelChange(ITecEvents_SelChangeEventHandler A_1);
+        
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void add_CharacterProperties(ITecEvents_CharacterPropertiesEventHandler A_1);
+        
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void remove_CharacterProperties(ITecEvents_CharacterPropertiesEventHandler A_1);
+        
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void add_PopupRect(ITecEvents_PopupRectEventHandler A_1);
+        
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void remove_PopupRect(ITecEvents_PopupRectEventHandler A_1);
+        
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void add_TrainingDataChange(ITecEvents_TrainingDataChangeEventHandler A_1);
+        
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void remove_TrainingDataChange(ITecEvents_TrainingDataChangeEventHandler A_1);
     }
 
+    /// <summary>
+    /// Coclass interface of TvcClass: ITvc and the events of _ITvcEvents.
+    /// </summary>
+    [ComImport()]
+    [Guid("EC67CCEF-B74E-4A04-AC20-17ED6D121D5F")]
+    [CoClass(typeof(TvcClass))]
+    public interface Tvc : ITvc, _ITvcEvents_Event {
+    }
+    
     /// <summary>
     ///TvcClass 的 COM 类包装。
     ///</summary>
@@ -260,6 +329,45 @@ namespace LormeFen {
         
         [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern void Int_Detach();
+        
+        /// <summary>
+        /// Handlers added here go to the providers that _ITvcEvents_Event and ITvcEvents_Event name.
+        /// </summary>
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void add_OnDropDone(_ITvcEvents_OnDropDoneEventHandler A_1);
+        
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void remove_OnDropDone(_ITvcEvents_OnDropDoneEventHandler A_1);
+        
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void add_OnQueryDragEnabled(_ITvcEvents_OnQueryDragEnabledEventHandler A_1);
+        
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void remove_OnQueryDragEnabled(_ITvcEvents_OnQueryDragEnabledEventHandler A_1);
+        
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void add_OnQueryDropEnabled(_ITvcEvents_OnQueryDropEnabledEventHandler A_1);
+        
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void remove_OnQueryDropEnabled(_ITvcEvents_OnQueryDropEnabledEventHandler A_1);
+        
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void add_OnDropDone(ITvcEvents_OnDropDoneEventHandler A_1);
+        
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void remove_OnDropDone(ITvcEvents_OnDropDoneEventHandler A_1);
+        
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void add_OnQueryDragEnabled(ITvcEvents_OnQueryDragEnabledEventHandler A_1);
+        
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void remove_OnQueryDragEnabled(ITvcEvents_OnQueryDragEnabledEventHandler A_1);
+        
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void add_OnQueryDropEnabled(ITvcEvents_OnQueryDropEnabledEventHandler A_1);
+        
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void remove_OnQueryDropEnabled(ITvcEvents_OnQueryDropEnabledEventHandler A_1);
     }
     
     /// <summary>
@@ -300,6 +408,15 @@ namespace LormeFen {
     }
     
     /// <summary>
+    /// Coclass interface of WfcClass: IWfc.
+    /// </summary>
+    [ComImport()]
+    [Guid("B15625DC-72A8-4E22-A72D-6F871AEE2117")]
+    [CoClass(typeof(WfcClass))]
+    public interface Wfc : IWfc {
+    }
+    
+    /// <summary>
     ///WfcClass 的 COM 类包装。
     ///</summary>
     [ComImport()]
@@ -335,6 +452,15 @@ namespace LormeFen {
         public virtual extern void Int_Detach();
     }
 
+    /// <summary>
+    /// Coclass interface of WfvcClass: IWfvc and the events of _IWfvcEvents.
+    /// </summary>
+    [ComImport()]
+    [Guid("8F34803F-C72E-4C84-8341-284C5B13CF59")]
+    [CoClass(typeof(WfvcClass))]
+    public interface Wfvc : IWfvc, _IWfvcEvents_Event {
+    }
+    
     /// <summary>
     ///WfvcClass 的 COM 类包装。
     ///</summary>
@@ -415,6 +541,49 @@ namespace LormeFen {
         
         [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern void Int_Detach();
+        
+        /// <summary>
+        /// Handlers added here go to the providers that _IWfvcEvents_Event and IWfvcEvents_Event name.
+        /// </summary>
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void add_OnWorkflowChanged(_IWfvcEvents_OnWorkflowChangedEventHandler A_1);
+        
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void remove_OnWorkflowChanged(_IWfvcEvents_OnWorkflowChangedEventHandler A_1);
+        
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void add_OnStationClicked(_IWfvcEvents_OnStationClickedEventHandler A_1);
+        
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void remove_OnStationClicked(_IWfvcEvents_OnStationClickedEventHandler A_1);
+        
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void add_OnObjectClicked(_IWfvcEvents_OnObjectClickedEventHandler A_1);
+        
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void remove_OnObjectClicked(_IWfvcEvents_OnObjectClickedEventHandler A_1);
+        
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void add_OnKeyPressed(_IWfvcEvents_OnKeyPressedEventHandler A_1);
+        
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void remove_OnKeyPressed(_IWfvcEvents_OnKeyPressedEventHandler A_1);
+        
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void add_OnViewerModeChanged(_IWfvcEvents_OnViewerModeChangedEventHandler A_1);
+        
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void remove_OnViewerModeChanged(_IWfvcEvents_OnViewerModeChangedEventHandler A_1);
+        
+        public virtual extern event IWfvcEvents_OnWorkflowChangedEventHandler OnWorkflowChanged;
+        
+        public virtual extern event IWfvcEvents_OnStationClickedEventHandler OnStationClicked;
+        
+        public virtual extern event IWfvcEvents_OnObjectClickedEventHandler OnObjectClicked;
+        
+        public virtual extern event IWfvcEvents_OnKeyPressedEventHandler OnKeyPressed;
+        
+        public virtual extern event IWfvcEvents_OnViewerModeChangedEventHandler OnViewerModeChanged;
     }
 
     
@@ -470,4 +639,16 @@ namespace LormeFen {
     /// </summary>
     [ComVisible(false)]
     public delegate void _IDmcEvents_OnQueryDropEnabledEventHandler([In] [MarshalAs(UnmanagedType.IDispatch)] object SrcDocument, [In] System.Boolean PageMove, [In] System.Int32 PageCount, [In] System.Int32 DropIndex, out System.Boolean bEnable);
+    
+    /// <summary>
+    /// The runtime creates _IDmcEvents_EventProvider for the control when a handler is added here.
+    /// </summary>
+    [ComEventInterface(typeof(_IDmcEvents), typeof(_IDmcEvents_EventProvider))]
+    [ComVisible(false)]
+    [TypeLibType(TypeLibTypeFlags.FHidden)]
+    public interface _IDmcEvents_Event {
+        event _IDmcEvents_OnDropDoneEventHandler OnDropDone;
+        event _IDmcEvents_OnQueryDragEnabledEventHandler OnQueryDragEnabled;
+        event _IDmcEvents_OnQueryDropEnabledEventHandler OnQueryDropEnabled;
+    }
 }

@@ -156,6 +156,63 @@ namespace LormeFen
     }
 
     /// <summary>
+    /// Callback interface that ICmnVisualUIHelperCallback_SinkHelper implements; no control of this
+    /// version lists it as an event source.
+    /// </summary>
+    public interface ICmnVisualUIHelperCallback
+    {
+        void SetMessageString(string A_1);
+
+        void SetHelp(int A_1);
+
+        void SetToolTip(int A_1, ref string A_2);
+
+        void EnterModal(ref bool A_1);
+
+        void LeaveModal();
+    }
+
+    public delegate void ICmnVisualUIHelperCallback_SetMessageStringEventHandler(string A_1);
+
+    public delegate void ICmnVisualUIHelperCallback_SetHelpEventHandler(int A_1);
+
+    public delegate void ICmnVisualUIHelperCallback_SetToolTipEventHandler(int A_1, ref string A_2);
+
+    public delegate void ICmnVisualUIHelperCallback_EnterModalEventHandler(ref bool A_1);
+
+    public delegate void ICmnVisualUIHelperCallback_LeaveModalEventHandler();
+
+    /// <summary>
+    /// Kind of resource named in IResourceProvider calls.
+    /// </summary>
+    public enum RESOURCE_TYPE
+    {
+    }
+
+    /// <summary>
+    /// Callback interface that IResourceProvider_SinkHelper implements; no control of this version
+    /// lists it as an event source.
+    /// </summary>
+    public interface IResourceProvider
+    {
+        void GetResources(RESOURCE_TYPE A_1, ref object A_2);
+
+        void ResourceCreated(RESOURCE_TYPE A_1, object A_2);
+
+        void ResourceChanged(RESOURCE_TYPE A_1, object A_2);
+
+        void ResourceSelectionChanged(RESOURCE_TYPE A_1, object A_2);
+    }
+
+    public delegate void IResourceProvider_GetResourcesEventHandler(RESOURCE_TYPE A_1, ref object A_2);
+
+    public delegate void IResourceProvider_ResourceCreatedEventHandler(RESOURCE_TYPE A_1, object A_2);
+
+    public delegate void IResourceProvider_ResourceChangedEventHandler(RESOURCE_TYPE A_1, object A_2);
+
+    public delegate void IResourceProvider_ResourceSelectionChangedEventHandler(RESOURCE_TYPE A_1, object A_2);
+
+    /// <summary>
     /// Bit flags for restricting wizard navigation, combined with bitwise OR. For example, 1 | 4 =
     /// 5 denies step changes and Next/Back but still allows setting changes.
     /// </summary>
@@ -263,5 +320,46 @@ namespace LormeFen
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(2)]
         void SetFilters([In][MarshalAs(UnmanagedType.BStr)] string Filters);
+    }
+
+    /// <summary>
+    /// Default interface of FmcClass, with the DispIds that FmcClass declares.
+    /// </summary>
+    [Guid("F3108EB5-A4D6-4C44-9879-84792402947D")]
+    [TypeLibType(TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
+    [ComImport]
+    public interface IFmc
+    {
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(20)]
+        void Attach([MarshalAs(UnmanagedType.IUnknown)] object Document);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(21)]
+        void Detach();
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(22)]
+        void ShowCtrl([ComAliasName("LormeFen.LONG_PTR")] int ParentWndHandle);
+    }
+
+    /// <summary>
+    /// Coclass interface of BffClass: IBff.
+    /// </summary>
+    [Guid("D69AF58E-3F21-468D-8E18-B9BDA22B5244")]
+    [CoClass(typeof(BffClass))]
+    [ComImport]
+    public interface Bff : IBff
+    {
+    }
+
+    /// <summary>
+    /// Coclass interface of FmcClass: IFmc.
+    /// </summary>
+    [Guid("F3108EB5-A4D6-4C44-9879-84792402947D")]
+    [CoClass(typeof(FmcClass))]
+    [ComImport]
+    public interface Fmc : IFmc
+    {
     }
 }

@@ -377,6 +377,26 @@ namespace LormeFen {
     public delegate void IIvcEvents_AfterZonesChangedEventHandler([In] int ZoneIndex, [In] int Change);
     
     /// <summary>
+    /// The runtime creates IIvcEvents_EventProvider for the control when a handler is added here.
+    /// </summary>
+    [ComEventInterface(typeof(IIvcEvents), typeof(IIvcEvents_EventProvider))]
+    [ComVisible(false)]
+    [TypeLibTypeAttribute(TypeLibTypeFlags.FHidden)]
+    public interface IIvcEvents_Event {
+        event IIvcEvents_MouseButtonDownEventHandler MouseButtonDown;
+        event IIvcEvents_MouseButtonUpEventHandler MouseButtonUp;
+        event IIvcEvents_MouseMovedToEventHandler MouseMovedTo;
+        event IIvcEvents_ReorderingFinishedEventHandler ReorderingFinished;
+        event IIvcEvents_BeforeCustomPaintEventHandler BeforeCustomPaint;
+        event IIvcEvents_AfterCustomPaintEventHandler AfterCustomPaint;
+        event IIvcEvents_BeforeZoneCustomDrawingEventHandler BeforeZoneCustomDrawing;
+        event IIvcEvents_AfterZoneCustomDrawingEventHandler AfterZoneCustomDrawing;
+        event IIvcEvents_ActiveZoneChangedEventHandler ActiveZoneChanged;
+        event IIvcEvents_BeforeZonesChangedEventHandler BeforeZonesChanged;
+        event IIvcEvents_AfterZonesChangedEventHandler AfterZonesChanged;
+    }
+    
+    /// <summary>
     /// Field order is the binary layout passed by ref to the control, so top comes before left;
     /// reordering fields or changing Pack=4 would make the native side read the wrong values.
     /// </summary>

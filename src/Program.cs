@@ -125,6 +125,25 @@ namespace LormeFen
     public delegate void ITecEvents_TrainingDataChangeEventHandler();
 
     /// <summary>
+    /// The runtime creates ITecEvents_EventProvider for the control when a handler is added here.
+    /// </summary>
+    [ComEventInterface(typeof(ITecEvents), typeof(ITecEvents_EventProvider)), ComVisible(false), TypeLibType(TypeLibTypeFlags.FHidden)]
+    public interface ITecEvents_Event
+    {
+        void add_SelChange(ITecEvents_SelChangeEventHandler A_1);
+        void remove_SelChange(ITecEvents_SelChangeEventHandler A_1);
+
+        void add_CharacterProperties(ITecEvents_CharacterPropertiesEventHandler A_1);
+        void remove_CharacterProperties(ITecEvents_CharacterPropertiesEventHandler A_1);
+
+        void add_PopupRect(ITecEvents_PopupRectEventHandler A_1);
+        void remove_PopupRect(ITecEvents_PopupRectEventHandler A_1);
+
+        void add_TrainingDataChange(ITecEvents_TrainingDataChangeEventHandler A_1);
+        void remove_TrainingDataChange(ITecEvents_TrainingDataChangeEventHandler A_1);
+    }
+
+    /// <summary>
     /// The thumbnail viewer repeats the Attach, Detach and UpdateCtrl pattern of ITec but under its
     /// own dispatch ids starting at 20, so ids are not shared across these interfaces.
     /// </summary>
@@ -175,6 +194,22 @@ namespace LormeFen
 
     [ComVisible(false)]
     public delegate bool ITvcEvents_OnQueryDropEnabledEventHandler([In, MarshalAs(UnmanagedType.IUnknown)] object SrcDocument, [In] bool PageMove, [In] int PageCount, [In] int DropIndex);
+
+    /// <summary>
+    /// The runtime creates ITvcEvents_EventProvider for the control when a handler is added here.
+    /// </summary>
+    [ComEventInterface(typeof(ITvcEvents), typeof(ITvcEvents_EventProvider)), ComVisible(false), TypeLibType(TypeLibTypeFlags.FHidden)]
+    public interface ITvcEvents_Event
+    {
+        void add_OnDropDone(ITvcEvents_OnDropDoneEventHandler A_1);
+        void remove_OnDropDone(ITvcEvents_OnDropDoneEventHandler A_1);
+
+        void add_OnQueryDragEnabled(ITvcEvents_OnQueryDragEnabledEventHandler A_1);
+        void remove_OnQueryDragEnabled(ITvcEvents_OnQueryDragEnabledEventHandler A_1);
+
+        void add_OnQueryDropEnabled(ITvcEvents_OnQueryDropEnabledEventHandler A_1);
+        void remove_OnQueryDropEnabled(ITvcEvents_OnQueryDropEnabledEventHandler A_1);
+    }
 
     // Enums
     [Guid("031867FF-25D1-408E-B1EC-C4DAB6E31C69")]

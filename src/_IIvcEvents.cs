@@ -71,4 +71,45 @@ namespace LormeFen {
         [DispId(11)]
         void AfterZonesChanged([In] int ZoneIndex, [In] int Change);
     }
+
+    /// <summary>
+    /// The runtime creates _IIvcEvents_EventProvider for the control when a handler is added here.
+    /// </summary>
+    [ComEventInterface(typeof(_IIvcEvents), typeof(_IIvcEvents_EventProvider))]
+    [ComVisible(false)]
+    [TypeLibType(TypeLibTypeFlags.FHidden)]
+    public interface _IIvcEvents_Event {
+        void add_MouseButtonDown(_IIvcEvents_MouseButtonDownEventHandler A_1);
+        void remove_MouseButtonDown(_IIvcEvents_MouseButtonDownEventHandler A_1);
+
+        void add_MouseButtonUp(_IIvcEvents_MouseButtonUpEventHandler A_1);
+        void remove_MouseButtonUp(_IIvcEvents_MouseButtonUpEventHandler A_1);
+
+        void add_MouseMovedTo(_IIvcEvents_MouseMovedToEventHandler A_1);
+        void remove_MouseMovedTo(_IIvcEvents_MouseMovedToEventHandler A_1);
+
+        void add_ReorderingFinished(_IIvcEvents_ReorderingFinishedEventHandler A_1);
+        void remove_ReorderingFinished(_IIvcEvents_ReorderingFinishedEventHandler A_1);
+
+        void add_BeforeCustomPaint(_IIvcEvents_BeforeCustomPaintEventHandler A_1);
+        void remove_BeforeCustomPaint(_IIvcEvents_BeforeCustomPaintEventHandler A_1);
+
+        void add_AfterCustomPaint(_IIvcEvents_AfterCustomPaintEventHandler A_1);
+        void remove_AfterCustomPaint(_IIvcEvents_AfterCustomPaintEventHandler A_1);
+
+        void add_BeforeZoneCustomDrawing(_IIvcEvents_BeforeZoneCustomDrawingEventHandler A_1);
+        void remove_BeforeZoneCustomDrawing(_IIvcEvents_BeforeZoneCustomDrawingEventHandler A_1);
+
+        void add_AfterZoneCustomDrawing(_IIvcEvents_AfterZoneCustomDrawingEventHandler A_1);
+        void remove_AfterZoneCustomDrawing(_IIvcEvents_AfterZoneCustomDrawingEventHandler A_1);
+
+        void add_ActiveZoneChanged(_IIvcEvents_ActiveZoneChangedEventHandler A_1);
+        void remove_ActiveZoneChanged(_IIvcEvents_ActiveZoneChangedEventHandler A_1);
+
+        void add_BeforeZonesChanged(_IIvcEvents_BeforeZonesChangedEventHandler A_1);
+        void remove_BeforeZonesChanged(_IIvcEvents_BeforeZonesChangedEventHandler A_1);
+
+        void add_AfterZonesChanged(_IIvcEvents_AfterZonesChangedEventHandler A_1);
+        void remove_AfterZonesChanged(_IIvcEvents_AfterZonesChangedEventHandler A_1);
+    }
 }

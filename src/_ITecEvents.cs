@@ -32,4 +32,24 @@ namespace LormeFen {
         [DispId(4)]
         void TrainingDataChange();
     }
+
+    /// <summary>
+    /// The runtime creates _ITecEvents_EventProvider for the control when a handler is added here.
+    /// </summary>
+    [ComEventInterface(typeof(_ITecEvents), typeof(_ITecEvents_EventProvider))]
+    [ComVisible(false)]
+    [TypeLibType(TypeLibTypeFlags.FHidden)]
+    public interface _ITecEvents_Event {
+        void add_SelChange(_ITecEvents_SelChangeEventHandler A_1);
+        void remove_SelChange(_ITecEvents_SelChangeEventHandler A_1);
+
+        void add_CharacterProperties(_ITecEvents_CharacterPropertiesEventHandler A_1);
+        void remove_CharacterProperties(_ITecEvents_CharacterPropertiesEventHandler A_1);
+
+        void add_PopupRect(_ITecEvents_PopupRectEventHandler A_1);
+        void remove_PopupRect(_ITecEvents_PopupRectEventHandler A_1);
+
+        void add_TrainingDataChange(_ITecEvents_TrainingDataChangeEventHandler A_1);
+        void remove_TrainingDataChange(_ITecEvents_TrainingDataChangeEventHandler A_1);
+    }
 }

@@ -32,4 +32,21 @@ namespace LormeFen {
         [DispId(3)]
         void OnQueryDropEnabled([In] [MarshalAs(UnmanagedType.IDispatch)] object SrcDocument, [In] bool PageMove, [In] int PageCount, [In] int DropIndex, [In] [Out] ref bool bEnable);
     }
+
+    /// <summary>
+    /// The runtime creates _ITvcEvents_EventProvider for the control when a handler is added here.
+    /// </summary>
+    [ComEventInterface(typeof(_ITvcEvents), typeof(_ITvcEvents_EventProvider))]
+    [ComVisible(false)]
+    [TypeLibType(TypeLibTypeFlags.FHidden)]
+    public interface _ITvcEvents_Event {
+        void add_OnDropDone(_ITvcEvents_OnDropDoneEventHandler A_1);
+        void remove_OnDropDone(_ITvcEvents_OnDropDoneEventHandler A_1);
+
+        void add_OnQueryDragEnabled(_ITvcEvents_OnQueryDragEnabledEventHandler A_1);
+        void remove_OnQueryDragEnabled(_ITvcEvents_OnQueryDragEnabledEventHandler A_1);
+
+        void add_OnQueryDropEnabled(_ITvcEvents_OnQueryDropEnabledEventHandler A_1);
+        void remove_OnQueryDropEnabled(_ITvcEvents_OnQueryDropEnabledEventHandler A_1);
+    }
 }

@@ -43,4 +43,27 @@ namespace LormeFen {
         [DispId(5)]
         void OnViewerModeChanged([ComAliasName("LormeFen.EViewerMode")] EViewerMode eNewViewerMode);
     }
+
+    /// <summary>
+    /// The runtime creates _IWfvcEvents_EventProvider for the control when a handler is added here.
+    /// </summary>
+    [ComEventInterface(typeof(_IWfvcEvents), typeof(_IWfvcEvents_EventProvider))]
+    [ComVisible(false)]
+    [TypeLibType(TypeLibTypeFlags.FHidden)]
+    public interface _IWfvcEvents_Event {
+        void add_OnWorkflowChanged(_IWfvcEvents_OnWorkflowChangedEventHandler A_1);
+        void remove_OnWorkflowChanged(_IWfvcEvents_OnWorkflowChangedEventHandler A_1);
+
+        void add_OnStationClicked(_IWfvcEvents_OnStationClickedEventHandler A_1);
+        void remove_OnStationClicked(_IWfvcEvents_OnStationClickedEventHandler A_1);
+
+        void add_OnObjectClicked(_IWfvcEvents_OnObjectClickedEventHandler A_1);
+        void remove_OnObjectClicked(_IWfvcEvents_OnObjectClickedEventHandler A_1);
+
+        void add_OnKeyPressed(_IWfvcEvents_OnKeyPressedEventHandler A_1);
+        void remove_OnKeyPressed(_IWfvcEvents_OnKeyPressedEventHandler A_1);
+
+        void add_OnViewerModeChanged(_IWfvcEvents_OnViewerModeChangedEventHandler A_1);
+        void remove_OnViewerModeChanged(_IWfvcEvents_OnViewerModeChangedEventHandler A_1);
+    }
 }
