@@ -268,7 +268,6 @@ namespace LormeFen {
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public virtual extern void Int_Detach();
 
-
         /// <summary>
         /// Handlers added here go to the providers that _IIvcEvents_Event and IIvcEvents_Event name.
         /// </summary>
