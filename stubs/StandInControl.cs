@@ -13,11 +13,10 @@ namespace LormeFen.Stubs
     public sealed class StandInControl
     {
         readonly Dictionary<Guid, StandInConnectionPoint> connectionPoints = new Dictionary<Guid, StandInConnectionPoint>();
-        readonly UnmanagedObject container;
 
         public StandInControl()
         {
-            container = new UnmanagedObject(typeof(IConnectionPointContainer).GUID,
+            var container = new UnmanagedObject(typeof(IConnectionPointContainer).GUID,
                 new UnmanagedObject.Call(UnmanagedObject.NotImplemented),
                 new FindConnectionPointCall(FindConnectionPoint));
             Object = Marshal.GetObjectForIUnknown(container.Pointer);
