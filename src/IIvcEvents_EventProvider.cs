@@ -84,8 +84,8 @@ namespace LormeFen
                 try
                 {
                     // The count is read once. It stays valid only because the loop stops at the
-                    // first removal.
-                    System.Int32 tempHelperNum = this.m_aEventSinkHelpers.Count;
+                    // first removal. A null list, while no handler is subscribed, counts as empty.
+                    System.Int32 tempHelperNum = (this.m_aEventSinkHelpers == null) ? 0 : this.m_aEventSinkHelpers.Count;
                     System.Int32 tempHelperCounter = 0;
                     // With an empty list the loop never runs, so removing a handler that was never
                     // added changes nothing.
@@ -181,7 +181,7 @@ namespace LormeFen
                 System.Threading.Monitor.Enter(this);
                 try
                 {
-                    System.Int32 tempHelperNum = this.m_aEventSinkHelpers.Count;
+                    System.Int32 tempHelperNum = (this.m_aEventSinkHelpers == null) ? 0 : this.m_aEventSinkHelpers.Count;
                     System.Int32 tempHelperCounter = 0;
                     if (0 < tempHelperNum)
                     {
@@ -247,7 +247,7 @@ namespace LormeFen
                 System.Threading.Monitor.Enter(this);
                 try
                 {
-                    System.Int32 tempHelperNum = this.m_aEventSinkHelpers.Count;
+                    System.Int32 tempHelperNum = (this.m_aEventSinkHelpers == null) ? 0 : this.m_aEventSinkHelpers.Count;
                     System.Int32 tempHelperCounter = 0;
                     if (0 < tempHelperNum)
                     {
@@ -316,7 +316,7 @@ namespace LormeFen
                 System.Threading.Monitor.Enter(this);
                 try
                 {
-                    System.Int32 tempHelperNum = this.m_aEventSinkHelpers.Count;
+                    System.Int32 tempHelperNum = (this.m_aEventSinkHelpers == null) ? 0 : this.m_aEventSinkHelpers.Count;
                     System.Int32 tempHelperCounter = 0;
                     if (0 < tempHelperNum)
                     {
@@ -382,7 +382,7 @@ namespace LormeFen
                 System.Threading.Monitor.Enter(this);
                 try
                 {
-                    System.Int32 tempHelperNum = this.m_aEventSinkHelpers.Count;
+                    System.Int32 tempHelperNum = (this.m_aEventSinkHelpers == null) ? 0 : this.m_aEventSinkHelpers.Count;
                     System.Int32 tempHelperCounter = 0;
                     if (0 < tempHelperNum)
                     {
@@ -448,7 +448,7 @@ namespace LormeFen
                 System.Threading.Monitor.Enter(this);
                 try
                 {
-                    System.Int32 tempHelperNum = this.m_aEventSinkHelpers.Count;
+                    System.Int32 tempHelperNum = (this.m_aEventSinkHelpers == null) ? 0 : this.m_aEventSinkHelpers.Count;
                     System.Int32 tempHelperCounter = 0;
                     if (0 < tempHelperNum)
                     {
@@ -514,7 +514,7 @@ namespace LormeFen
                 System.Threading.Monitor.Enter(this);
                 try
                 {
-                    System.Int32 tempHelperNum = this.m_aEventSinkHelpers.Count;
+                    System.Int32 tempHelperNum = (this.m_aEventSinkHelpers == null) ? 0 : this.m_aEventSinkHelpers.Count;
                     System.Int32 tempHelperCounter = 0;
                     if (0 < tempHelperNum)
                     {
@@ -583,7 +583,7 @@ namespace LormeFen
                 System.Threading.Monitor.Enter(this);
                 try
                 {
-                    System.Int32 tempHelperNum = this.m_aEventSinkHelpers.Count;
+                    System.Int32 tempHelperNum = (this.m_aEventSinkHelpers == null) ? 0 : this.m_aEventSinkHelpers.Count;
                     System.Int32 tempHelperCounter = 0;
                     if (0 < tempHelperNum)
                     {
@@ -649,7 +649,7 @@ namespace LormeFen
                 System.Threading.Monitor.Enter(this);
                 try
                 {
-                    System.Int32 tempHelperNum = this.m_aEventSinkHelpers.Count;
+                    System.Int32 tempHelperNum = (this.m_aEventSinkHelpers == null) ? 0 : this.m_aEventSinkHelpers.Count;
                     System.Int32 tempHelperCounter = 0;
                     if (0 < tempHelperNum)
                     {
@@ -715,7 +715,7 @@ namespace LormeFen
                 System.Threading.Monitor.Enter(this);
                 try
                 {
-                    System.Int32 tempHelperNum = this.m_aEventSinkHelpers.Count;
+                    System.Int32 tempHelperNum = (this.m_aEventSinkHelpers == null) ? 0 : this.m_aEventSinkHelpers.Count;
                     System.Int32 tempHelperCounter = 0;
                     if (0 < tempHelperNum)
                     {
@@ -781,7 +781,7 @@ namespace LormeFen
                 System.Threading.Monitor.Enter(this);
                 try
                 {
-                    System.Int32 tempHelperNum = this.m_aEventSinkHelpers.Count;
+                    System.Int32 tempHelperNum = (this.m_aEventSinkHelpers == null) ? 0 : this.m_aEventSinkHelpers.Count;
                     System.Int32 tempHelperCounter = 0;
                     if (0 < tempHelperNum)
                     {

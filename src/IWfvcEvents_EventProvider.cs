@@ -71,7 +71,7 @@ namespace LormeFen{
 					// The count is taken before removal. A value of 1 means the helper being
 					// removed is the last one for any event. For example, with one key handler and
 					// one click handler subscribed, the count is 2 and the connection stays open.
-					int tempSinkCount = m_aEventSinkHelpers.Count;
+					int tempSinkCount = (m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count;
 					for (int i = 0;i <  tempSinkCount;i++)
 					{
 						IWfvcEvents_SinkHelper tempSinkHelper = (IWfvcEvents_SinkHelper)m_aEventSinkHelpers[i];
@@ -131,7 +131,7 @@ namespace LormeFen{
 				try
 				{
 					System.Threading.Monitor.Enter(this);
-					int tempSinkCount = m_aEventSinkHelpers.Count;
+					int tempSinkCount = (m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count;
 					for (int i = 0;i <  tempSinkCount;i++)
 					{
 						IWfvcEvents_SinkHelper tempSinkHelper = (IWfvcEvents_SinkHelper)m_aEventSinkHelpers[i];
@@ -184,7 +184,7 @@ namespace LormeFen{
 				try
 				{
 					System.Threading.Monitor.Enter(this);
-					int tempSinkCount = m_aEventSinkHelpers.Count;
+					int tempSinkCount = (m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count;
 					for (int i = 0;i <  tempSinkCount;i++)
 					{
 						IWfvcEvents_SinkHelper tempSinkHelper = (IWfvcEvents_SinkHelper)m_aEventSinkHelpers[i];
@@ -237,7 +237,7 @@ namespace LormeFen{
 				try
 				{
 					System.Threading.Monitor.Enter(this);
-					int tempSinkCount = m_aEventSinkHelpers.Count;
+					int tempSinkCount = (m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count;
 					for (int i = 0;i <  tempSinkCount;i++)
 					{
 						IWfvcEvents_SinkHelper tempSinkHelper = (IWfvcEvents_SinkHelper)m_aEventSinkHelpers[i];
@@ -290,7 +290,7 @@ namespace LormeFen{
 				try
 				{
 					System.Threading.Monitor.Enter(this);
-					int tempSinkCount = m_aEventSinkHelpers.Count;
+					int tempSinkCount = (m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count;
 					for (int i = 0;i <  tempSinkCount;i++)
 					{
 						IWfvcEvents_SinkHelper tempSinkHelper = (IWfvcEvents_SinkHelper)m_aEventSinkHelpers[i];

@@ -61,7 +61,7 @@ namespace LormeFen{
 					System.Threading.Monitor.Enter(this);
 					// The count is taken before removal. A value of 1 means this is the last
 					// helper of any event, so the connection point is released.
-					int tempSinkCount = m_aEventSinkHelpers.Count;
+					int tempSinkCount = (m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count;
 					for (int i = 0;i <  tempSinkCount;i++)
 					{
 						_IDmcEvents_SinkHelper tempSinkHelper = (_IDmcEvents_SinkHelper)m_aEventSinkHelpers[i];
@@ -116,7 +116,7 @@ namespace LormeFen{
 				try
 				{
 					System.Threading.Monitor.Enter(this);
-					int tempSinkCount = m_aEventSinkHelpers.Count;
+					int tempSinkCount = (m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count;
 					for (int i = 0;i <  tempSinkCount;i++)
 					{
 						_IDmcEvents_SinkHelper tempSinkHelper = (_IDmcEvents_SinkHelper)m_aEventSinkHelpers[i];
@@ -169,7 +169,7 @@ namespace LormeFen{
 				try
 				{
 					System.Threading.Monitor.Enter(this);
-					int tempSinkCount = m_aEventSinkHelpers.Count;
+					int tempSinkCount = (m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count;
 					for (int i = 0;i <  tempSinkCount;i++)
 					{
 						_IDmcEvents_SinkHelper tempSinkHelper = (_IDmcEvents_SinkHelper)m_aEventSinkHelpers[i];

@@ -104,7 +104,7 @@ namespace LormeFen {
 				int cnt = 0;
 				// cnt is the count before any removal. Every match ends with a break, so the index
 				// shift from RemoveAt never affects the loop.
-				for (cnt = m_aEventSinkHelpers.Count, inx = 0; (inx < cnt); inx = (inx + 1)) {
+				for (cnt = (m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count, inx = 0; (inx < cnt); inx = (inx + 1)) {
 					_IIvcEvents_SinkHelper sinkHelper = ((_IIvcEvents_SinkHelper)(m_aEventSinkHelpers[inx]));
 					// The list is shared by all events, so only sinks whose field for this event
 					// is set can match. Delegate Equals compares target and method, so a
@@ -161,7 +161,7 @@ namespace LormeFen {
 				int inx = 0;
 				int cnt = 0;
 				// Same search as remove_AfterZonesChanged, keyed on the BeforeZonesChanged field.
-				for (cnt = m_aEventSinkHelpers.Count, inx = 0; (inx < cnt); inx = (inx + 1)) {
+				for (cnt = (m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count, inx = 0; (inx < cnt); inx = (inx + 1)) {
 					_IIvcEvents_SinkHelper sinkHelper = ((_IIvcEvents_SinkHelper)(m_aEventSinkHelpers[inx]));
 					if (((sinkHelper.m_BeforeZonesChangedDelegate != null) 
 								&& sinkHelper.m_BeforeZonesChangedDelegate.Equals(A_1))) {
@@ -208,7 +208,7 @@ namespace LormeFen {
 				int inx = 0;
 				int cnt = 0;
 				// Only sinks carrying an ActiveZoneChanged delegate can match here.
-				for (cnt = m_aEventSinkHelpers.Count, inx = 0; (inx < cnt); inx = (inx + 1)) {
+				for (cnt = (m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count, inx = 0; (inx < cnt); inx = (inx + 1)) {
 					_IIvcEvents_SinkHelper sinkHelper = ((_IIvcEvents_SinkHelper)(m_aEventSinkHelpers[inx]));
 					if (((sinkHelper.m_ActiveZoneChangedDelegate != null) 
 								&& sinkHelper.m_ActiveZoneChangedDelegate.Equals(A_1))) {
@@ -256,7 +256,7 @@ namespace LormeFen {
 				int inx = 0;
 				int cnt = 0;
 				// Only sinks carrying an AfterZoneCustomDrawing delegate can match here.
-				for (cnt = m_aEventSinkHelpers.Count, inx = 0; (inx < cnt); inx = (inx + 1)) {
+				for (cnt = (m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count, inx = 0; (inx < cnt); inx = (inx + 1)) {
 					_IIvcEvents_SinkHelper sinkHelper = ((_IIvcEvents_SinkHelper)(m_aEventSinkHelpers[inx]));
 					if (((sinkHelper.m_AfterZoneCustomDrawingDelegate != null) 
 								&& sinkHelper.m_AfterZoneCustomDrawingDelegate.Equals(A_1))) {
@@ -304,7 +304,7 @@ namespace LormeFen {
 				int inx = 0;
 				int cnt = 0;
 				// Only sinks carrying a BeforeZoneCustomDrawing delegate can match here.
-				for (cnt = m_aEventSinkHelpers.Count, inx = 0; (inx < cnt); inx = (inx + 1)) {
+				for (cnt = (m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count, inx = 0; (inx < cnt); inx = (inx + 1)) {
 					_IIvcEvents_SinkHelper sinkHelper = ((_IIvcEvents_SinkHelper)(m_aEventSinkHelpers[inx]));
 					if (((sinkHelper.m_BeforeZoneCustomDrawingDelegate != null) 
 								&& sinkHelper.m_BeforeZoneCustomDrawingDelegate.Equals(A_1))) {
@@ -351,7 +351,7 @@ namespace LormeFen {
 				int inx = 0;
 				int cnt = 0;
 				// Only sinks carrying an AfterCustomPaint delegate can match here.
-				for (cnt = m_aEventSinkHelpers.Count, inx = 0; (inx < cnt); inx = (inx + 1)) {
+				for (cnt = (m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count, inx = 0; (inx < cnt); inx = (inx + 1)) {
 					_IIvcEvents_SinkHelper sinkHelper = ((_IIvcEvents_SinkHelper)(m_aEventSinkHelpers[inx]));
 					if (((sinkHelper.m_AfterCustomPaintDelegate != null) 
 								&& sinkHelper.m_AfterCustomPaintDelegate.Equals(A_1))) {
@@ -398,7 +398,7 @@ namespace LormeFen {
 				int inx = 0;
 				int cnt = 0;
 				// Only sinks carrying a BeforeCustomPaint delegate can match here.
-				for (cnt = m_aEventSinkHelpers.Count, inx = 0; (inx < cnt); inx = (inx + 1)) {
+				for (cnt = (m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count, inx = 0; (inx < cnt); inx = (inx + 1)) {
 					_IIvcEvents_SinkHelper sinkHelper = ((_IIvcEvents_SinkHelper)(m_aEventSinkHelpers[inx]));
 					if (((sinkHelper.m_BeforeCustomPaintDelegate != null) 
 								&& sinkHelper.m_BeforeCustomPaintDelegate.Equals(A_1))) {
@@ -445,7 +445,7 @@ namespace LormeFen {
 				int inx = 0;
 				int cnt = 0;
 				// Only sinks carrying a ReorderingFinished delegate can match here.
-				for (cnt = m_aEventSinkHelpers.Count, inx = 0; (inx < cnt); inx = (inx + 1)) {
+				for (cnt = (m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count, inx = 0; (inx < cnt); inx = (inx + 1)) {
 					_IIvcEvents_SinkHelper sinkHelper = ((_IIvcEvents_SinkHelper)(m_aEventSinkHelpers[inx]));
 					if (((sinkHelper.m_ReorderingFinishedDelegate != null) 
 								&& sinkHelper.m_ReorderingFinishedDelegate.Equals(A_1))) {
@@ -492,7 +492,7 @@ namespace LormeFen {
 				int inx = 0;
 				int cnt = 0;
 				// Only sinks carrying a MouseMovedTo delegate can match here.
-				for (cnt = m_aEventSinkHelpers.Count, inx = 0; (inx < cnt); inx = (inx + 1)) {
+				for (cnt = (m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count, inx = 0; (inx < cnt); inx = (inx + 1)) {
 					_IIvcEvents_SinkHelper sinkHelper = ((_IIvcEvents_SinkHelper)(m_aEventSinkHelpers[inx]));
 					if (((sinkHelper.m_MouseMovedToDelegate != null) 
 								&& sinkHelper.m_MouseMovedToDelegate.Equals(A_1))) {
@@ -539,7 +539,7 @@ namespace LormeFen {
 				int inx = 0;
 				int cnt = 0;
 				// Only sinks carrying a MouseButtonUp delegate can match here.
-				for (cnt = m_aEventSinkHelpers.Count, inx = 0; (inx < cnt); inx = (inx + 1)) {
+				for (cnt = (m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count, inx = 0; (inx < cnt); inx = (inx + 1)) {
 					_IIvcEvents_SinkHelper sinkHelper = ((_IIvcEvents_SinkHelper)(m_aEventSinkHelpers[inx]));
 					if (((sinkHelper.m_MouseButtonUpDelegate != null) 
 								&& sinkHelper.m_MouseButtonUpDelegate.Equals(A_1))) {
@@ -586,7 +586,7 @@ namespace LormeFen {
 				int inx = 0;
 				int cnt = 0;
 				// Only sinks carrying a MouseButtonDown delegate can match here.
-				for (cnt = m_aEventSinkHelpers.Count, inx = 0; (inx < cnt); inx = (inx + 1)) {
+				for (cnt = (m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count, inx = 0; (inx < cnt); inx = (inx + 1)) {
 					_IIvcEvents_SinkHelper sinkHelper = ((_IIvcEvents_SinkHelper)(m_aEventSinkHelpers[inx]));
 					if (((sinkHelper.m_MouseButtonDownDelegate != null) 
 								&& sinkHelper.m_MouseButtonDownDelegate.Equals(A_1))) {

@@ -91,7 +91,7 @@ namespace LormeFen {
 				int cnt = 0;
 				// cnt is counted before RemoveAt, and each match breaks out of the loop, so
 				// shifting indices never matter.
-				for (cnt = m_aEventSinkHelpers.Count, inx = 0; (inx < cnt); inx = (inx + 1)) {
+				for (cnt = (m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count, inx = 0; (inx < cnt); inx = (inx + 1)) {
 					_ITecEvents_SinkHelper sinkHelper = ((_ITecEvents_SinkHelper)(m_aEventSinkHelpers[inx]));
 					// The list is shared by the four events; only sinks holding a
 					// TrainingDataChange delegate can match.
@@ -141,7 +141,7 @@ namespace LormeFen {
 				// First in first out :-)	
 				int inx = 0;
 				int cnt = 0;
-				for (cnt = m_aEventSinkHelpers.Count, inx = 0; (inx < cnt); inx = (inx + 1)) {
+				for (cnt = (m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count, inx = 0; (inx < cnt); inx = (inx + 1)) {
 					_ITecEvents_SinkHelper sinkHelper = ((_ITecEvents_SinkHelper)(m_aEventSinkHelpers[inx]));
 					if (((sinkHelper.m_PopupRectDelegate != null) 
 								&& sinkHelper.m_PopupRectDelegate.Equals(A_1))) {
@@ -187,7 +187,7 @@ namespace LormeFen {
 				// First in first out :-)	
 				int inx = 0;
 				int cnt = 0;
-				for (cnt = m_aEventSinkHelpers.Count, inx = 0; (inx < cnt); inx = (inx + 1)) {
+				for (cnt = (m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count, inx = 0; (inx < cnt); inx = (inx + 1)) {
 					_ITecEvents_SinkHelper sinkHelper = ((_ITecEvents_SinkHelper)(m_aEventSinkHelpers[inx]));
 					if (((sinkHelper.m_CharacterPropertiesDelegate != null) 
 								&& sinkHelper.m_CharacterPropertiesDelegate.Equals(A_1))) {
@@ -233,7 +233,7 @@ namespace LormeFen {
 				// First in first out :-)	
 				int inx = 0;
 				int cnt = 0;
-				for (cnt = m_aEventSinkHelpers.Count, inx = 0; (inx < cnt); inx = (inx + 1)) {
+				for (cnt = (m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count, inx = 0; (inx < cnt); inx = (inx + 1)) {
 					_ITecEvents_SinkHelper sinkHelper = ((_ITecEvents_SinkHelper)(m_aEventSinkHelpers[inx]));
 					if (((sinkHelper.m_SelChangeDelegate != null) 
 								&& sinkHelper.m_SelChangeDelegate.Equals(A_1))) {

@@ -59,7 +59,7 @@ namespace LormeFen
             {
                 // The loop never reads an index after RemoveAt shifts the list, because it breaks
                 // right after the removal.
-                Int32 cnt = m_aEventSinkHelpers.Count;
+                Int32 cnt = (m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count;
                 for (Int32 i = 0; i < cnt; ++i)
                 {
                     _ITvcEvents_SinkHelper tmpSinkHelper = (_ITvcEvents_SinkHelper)m_aEventSinkHelpers[i];
@@ -112,7 +112,7 @@ namespace LormeFen
         {
             lock (this)
             {
-                Int32 cnt = m_aEventSinkHelpers.Count;
+                Int32 cnt = (m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count;
                 for (Int32 i = 0; i < cnt; ++i)
                 {
                     _ITvcEvents_SinkHelper tmpSinkHelper = (_ITvcEvents_SinkHelper)m_aEventSinkHelpers[i];
@@ -152,7 +152,7 @@ namespace LormeFen
         {
             lock (this)
             {
-                Int32 cnt = m_aEventSinkHelpers.Count;
+                Int32 cnt = (m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count;
                 for (Int32 i = 0; i < cnt; ++i)
                 {
                     _ITvcEvents_SinkHelper tmpSinkHelper = (_ITvcEvents_SinkHelper)m_aEventSinkHelpers[i];
@@ -253,7 +253,7 @@ namespace LormeFen
         {
             lock (this)
             {
-                Int32 cnt = m_aEventSinkHelpers.Count;
+                Int32 cnt = (m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count;
                 for (Int32 i = 0; i < cnt; ++i)
                 {
                     _IWfvcEvents_SinkHelper tmpSinkHelper = (_IWfvcEvents_SinkHelper)m_aEventSinkHelpers[i];
@@ -298,7 +298,7 @@ namespace LormeFen
         {
             lock (this)
             {
-                Int32 cnt = m_aEventSinkHelpers.Count;
+                Int32 cnt = (m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count;
                 for (Int32 i = 0; i < cnt; ++i)
                 {
                     _IWfvcEvents_SinkHelper tmpSinkHelper = (_IWfvcEvents_SinkHelper)m_aEventSinkHelpers[i];
@@ -338,7 +338,7 @@ namespace LormeFen
         {
             lock (this)
             {
-                Int32 cnt = m_aEventSinkHelpers.Count;
+                Int32 cnt = (m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count;
                 for (Int32 i = 0; i < cnt; ++i)
                 {
                     _IWfvcEvents_SinkHelper tmpSinkHelper = (_IWfvcEvents_SinkHelper)m_aEventSinkHelpers[i];
@@ -378,7 +378,7 @@ namespace LormeFen
         {
             lock (this)
             {
-                Int32 cnt = m_aEventSinkHelpers.Count;
+                Int32 cnt = (m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count;
                 for (Int32 i = 0; i < cnt; ++i)
                 {
                     _IWfvcEvents_SinkHelper tmpSinkHelper = (_IWfvcEvents_SinkHelper)m_aEventSinkHelpers[i];
@@ -418,7 +418,7 @@ namespace LormeFen
         {
             lock (this)
             {
-                Int32 cnt = m_aEventSinkHelpers.Count;
+                Int32 cnt = (m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count;
                 for (Int32 i = 0; i < cnt; ++i)
                 {
                     _IWfvcEvents_SinkHelper tmpSinkHelper = (_IWfvcEvents_SinkHelper)m_aEventSinkHelpers[i];
@@ -516,7 +516,7 @@ namespace LormeFen
         {
             lock (this)
             {
-                Int32 cnt = m_aEventSinkHelpers.Count;
+                Int32 cnt = (m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count;
                 for (Int32 i = 0; i < cnt; ++i)
                 {
                     IDmcEvents_SinkHelper tmpSinkHelper = (IDmcEvents_SinkHelper)m_aEventSinkHelpers[i];
@@ -558,7 +558,7 @@ namespace LormeFen
         {
             lock (this)
             {
-                Int32 cnt = m_aEventSinkHelpers.Count;
+                Int32 cnt = (m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count;
                 for (Int32 i = 0; i < cnt; ++i)
                 {
                     IDmcEvents_SinkHelper tmpSinkHelper = (IDmcEvents_SinkHelper)m_aEventSinkHelpers[i];
@@ -598,7 +598,7 @@ namespace LormeFen
         {
             lock (this)
             {
-                Int32 cnt = m_aEventSinkHelpers.Count;
+                Int32 cnt = (m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count;
                 for (Int32 i = 0; i < cnt; ++i)
                 {
                     IDmcEvents_SinkHelper tmpSinkHelper = (IDmcEvents_SinkHelper)m_aEventSinkHelpers[i];
