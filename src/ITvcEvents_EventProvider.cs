@@ -89,11 +89,29 @@ namespace LormeFen
         }
 
         /// <summary>
-        /// Only suppresses finalization; sinks that are still advised stay connected until their
-        /// handlers are removed.
+        /// Unadvises every sink still listed and releases the connection point, leaving the
+        /// provider as after its last remove.
         /// </summary>
         public void Dispose()
         {
+            Monitor.Enter(this);
+            try
+            {
+                if (this.m_ConnectionPoint != null)
+                {
+                    foreach (ITvcEvents_SinkHelper helper in this.m_aEventSinkHelpers)
+                    {
+                        this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
+                    }
+                    Marshal.ReleaseComObject(this.m_ConnectionPoint);
+                    this.m_ConnectionPoint = null;
+                    this.m_aEventSinkHelpers = null;
+                }
+            }
+            finally
+            {
+                Monitor.Exit(this);
+            }
             GC.SuppressFinalize(this);
         }
 

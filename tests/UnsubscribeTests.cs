@@ -45,40 +45,58 @@ namespace LormeFen.Tests
             Assert.Equal(new[] { "second" }, got);
         }
 
-        public static IEnumerable<object[]> ProvidersWhoseDisposeRunsFinalize()
+        static void Nothing() { }
+
+        public static IEnumerable<object[]> EveryProvider()
         {
-            yield return Case<_IIvcEvents_Event>(typeof(_IIvcEvents), e => { e.add_ReorderingFinished(() => { }); e.add_BeforeZonesChanged(() => { }); });
-            yield return Case<IIvcEvents_Event>(typeof(IIvcEvents), e => { e.ReorderingFinished += () => { }; e.BeforeZonesChanged += () => { }; });
-            yield return Case<_ITecEvents_Event>(typeof(_ITecEvents), e => { e.add_SelChange(() => { }); e.add_PopupRect(() => { }); });
-            yield return Case<_ITvcEvents_Event>(typeof(_ITvcEvents), e => { e.add_OnDropDone(() => { }); e.add_OnDropDone(() => { }); });
-            yield return Case<_IWfvcEvents_Event>(typeof(_IWfvcEvents), e => { e.add_OnWorkflowChanged(() => { }); e.add_OnWorkflowChanged(() => { }); });
-            yield return Case<IDmcEvents_Event>(typeof(IDmcEvents), e => { e.add_OnDropDone(() => { }); e.add_OnDropDone(() => { }); });
+            yield return Case<_IIvcEvents_Event>(typeof(_IIvcEvents), e => e.add_ReorderingFinished(Nothing), e => e.remove_ReorderingFinished(Nothing));
+            yield return Case<IIvcEvents_Event>(typeof(IIvcEvents), e => e.ReorderingFinished += Nothing, e => e.ReorderingFinished -= Nothing);
+            yield return Case<_ITecEvents_Event>(typeof(_ITecEvents), e => e.add_SelChange(Nothing), e => e.remove_SelChange(Nothing));
+            yield return Case<ITecEvents_Event>(typeof(ITecEvents), e => e.add_SelChange(Nothing), e => e.remove_SelChange(Nothing));
+            yield return Case<_ITvcEvents_Event>(typeof(_ITvcEvents), e => e.add_OnDropDone(Nothing), e => e.remove_OnDropDone(Nothing));
+            yield return Case<ITvcEvents_Event>(typeof(ITvcEvents), e => e.add_OnDropDone(Nothing), e => e.remove_OnDropDone(Nothing));
+            yield return Case<_IWfvcEvents_Event>(typeof(_IWfvcEvents), e => e.add_OnWorkflowChanged(Nothing), e => e.remove_OnWorkflowChanged(Nothing));
+            yield return Case<IWfvcEvents_Event>(typeof(IWfvcEvents), e => e.OnWorkflowChanged += Nothing, e => e.OnWorkflowChanged -= Nothing);
+            yield return Case<IDmcEvents_Event>(typeof(IDmcEvents), e => e.add_OnDropDone(Nothing), e => e.remove_OnDropDone(Nothing));
+            yield return Case<_IDmcEvents_Event>(typeof(_IDmcEvents), e => e.OnDropDone += Nothing, e => e.OnDropDone -= Nothing);
         }
 
-        static object[] Case<T>(Type source, Action<T> addTwoHandlers)
+        static object[] Case<T>(Type source, Action<T> add, Action<T> remove)
         {
-            Func<StandInControl, object> bind = control =>
-            {
-                T events = EventInterfaceBinding.Bind<T>(control.Object);
-                addTwoHandlers(events);
-                return events;
-            };
-            return new object[] { source, bind };
+            Func<StandInControl, object> bind = control => EventInterfaceBinding.Bind<T>(control.Object);
+            return new object[] { source, bind, (Action<object>)(e => add((T)e)), (Action<object>)(e => remove((T)e)) };
         }
 
         [Theory]
-        [MemberData(nameof(ProvidersWhoseDisposeRunsFinalize))]
-        public void DisposeUnadvisesEverySinkLeftAndReleasesTheConnectionPoint(Type source, Func<StandInControl, object> bind)
+        [MemberData(nameof(EveryProvider))]
+        public void DisposeUnadvisesEverySinkLeftAndReleasesTheConnectionPoint(Type source, Func<StandInControl, object> bind, Action<object> add, Action<object> remove)
         {
-            var events = (IDisposable)bind(control);
+            var events = bind(control);
+            add(events);
+            add(events);
             Assert.Equal(2, control.ConnectionPoint(source).Sinks.Count);
 
-            events.Dispose();
+            ((IDisposable)events).Dispose();
             Assert.Empty(control.ConnectionPoint(source).Sinks);
             Assert.Equal(0, control.ConnectionPoint(source).References);
 
             // Nothing is left to unadvise, so a second Dispose changes nothing.
-            events.Dispose();
+            ((IDisposable)events).Dispose();
+            Assert.Equal(0, control.ConnectionPoint(source).References);
+        }
+
+        [Theory]
+        [MemberData(nameof(EveryProvider))]
+        public void RemovingBeforeTheFirstAddOrAfterTheLastRemoveChangesNothing(Type source, Func<StandInControl, object> bind, Action<object> add, Action<object> remove)
+        {
+            var events = bind(control);
+            remove(events);
+            add(events);
+            remove(events);
+            remove(events);
+
+            Assert.Equal(1, control.Lookups);
+            Assert.Empty(control.ConnectionPoint(source).Sinks);
             Assert.Equal(0, control.ConnectionPoint(source).References);
         }
     }
