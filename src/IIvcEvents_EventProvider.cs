@@ -84,11 +84,11 @@ namespace LormeFen
                 try
                 {
                     // The count is read once. It stays valid only because the loop stops at the
-                    // first removal. A null list, while no handler is subscribed, counts as empty.
+                    // first removal.
                     System.Int32 tempHelperNum = (this.m_aEventSinkHelpers == null) ? 0 : this.m_aEventSinkHelpers.Count;
                     System.Int32 tempHelperCounter = 0;
-                    // With an empty list the loop never runs, so removing a handler that was never
-                    // added changes nothing.
+                    // With an empty list, or none while no handler is subscribed, the loop never
+                    // runs, so removing a handler that was never added changes nothing.
                     if (0 < tempHelperNum)
                     {
                         do
