@@ -9,8 +9,8 @@ namespace LormeFen
   /// </summary>
   [Guid("4F2D9728-3DF9-4945-9777-690823DD10D5"),
   ComImport,
-  InterfaceType((short)1),
-  TypeLibType((short)208)]
+  InterfaceType(ComInterfaceType.InterfaceIsIUnknown),
+  TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible)]
   public interface ICmnVisual
   {
     /// <summary>

@@ -10,7 +10,7 @@ namespace LormeFen
   /// </summary>
     [Guid("031DF0F0-263F-4A0B-BA28-6AC8A5EA8023"),
     ComImport(),
-    TypeLibType((short)4288)]
+    TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable)]
     public interface IDmc
   {
         /// <summary>

@@ -9,7 +9,7 @@ namespace LormeFen
   /// Interop Type: IDMCEvents
   /// </summary>
   [Guid("F82A6EA7-310F-4678-A918-19496835625F"),
-  InterfaceType((short)1),
+  InterfaceType(ComInterfaceType.InterfaceIsIUnknown),
   ComImport()]
   public interface IDmcEvents
   {

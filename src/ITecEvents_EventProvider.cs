@@ -10,7 +10,7 @@ namespace LormeFen
     /// Connects managed handlers for four event kinds to one connection point. A single list holds
     /// a sink per subscription, each with one delegate set and the cookie from its own advise.
     /// </summary>
-    [TypeLibType(((short) 2))]
+    [TypeLibType(TypeLibTypeFlags.FCanCreate)]
     internal sealed class ITecEvents_EventProvider : ITecEvents_Event, IDisposable
     {
         // Methods

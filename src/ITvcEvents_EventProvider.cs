@@ -11,7 +11,7 @@ namespace LormeFen
     /// connection point and one list of sinks. Each sink holds one handler and its own advise
     /// cookie.
     /// </summary>
-    [TypeLibType(((short) 2))]
+    [TypeLibType(TypeLibTypeFlags.FCanCreate)]
     internal sealed class ITvcEvents_EventProvider : ITvcEvents_Event, IDisposable
     {
         // Methods

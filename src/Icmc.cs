@@ -14,7 +14,7 @@ namespace LormeFen
 	/// </summary>
 	[ComImport,
 	Guid("82D6C408-5801-4B35-BF12-ECAB6C283874"),
-	TypeLibType((short)4288)]
+	TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable)]
 	public interface ICmc
 	{
         /// <summary>

@@ -1,11 +1,11 @@
 namespace LormeFen {
     /// <summary>
-    /// Dual, non-extensible interface that also supports late binding (4096 + 128 + 64), so callers
+    /// Dual, non-extensible interface that also supports late binding, so callers
     /// can reach members through IDispatch by DispId as well as through the vtable.
     /// </summary>
     [System.Runtime.InteropServices.ComImportAttribute()]
     [System.Runtime.InteropServices.GuidAttribute("8F34803F-C72E-4C84-8341-284C5B13CF59")]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(4288)]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FDual | System.Runtime.InteropServices.TypeLibTypeFlags.FNonExtensible | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
     public interface IWfvc 
     {
         /// <summary>
@@ -95,11 +95,11 @@ namespace LormeFen {
 
 
     /// <summary>
-    /// An IUnknown-only interface (1) with no DispIds. Calls bind by vtable slot, so declaration
+    /// An IUnknown-only interface with no DispIds. Calls bind by vtable slot, so declaration
     /// order is the binary contract. Reordering, inserting or removing a member shifts every later
     /// slot.
     /// </summary>
-    [System.Runtime.InteropServices.InterfaceTypeAttribute(1)]
+    [System.Runtime.InteropServices.InterfaceTypeAttribute(System.Runtime.InteropServices.ComInterfaceType.InterfaceIsIUnknown)]
     [System.Runtime.InteropServices.ComImportAttribute()]
     [System.Runtime.InteropServices.GuidAttribute("00559937-51C4-46D8-9D94-54595550A995")]
     public interface IWfvcEvents 
@@ -129,7 +129,7 @@ namespace LormeFen {
     /// </summary>
     [System.Runtime.InteropServices.ComEventInterfaceAttribute(typeof(LormeFen.IWfvcEvents), typeof(LormeFen.IWfvcEvents_EventProvider))]
     [System.Runtime.InteropServices.ComVisibleAttribute(false)]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(16)]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FHidden)]
     public interface IWfvcEvents_Event 
     {
         event LormeFen.IWfvcEvents_OnWorkflowChangedEventHandler OnWorkflowChanged;
@@ -150,13 +150,13 @@ namespace LormeFen {
     }
 
     /// <summary>
-    /// No class interface is generated (ClassInterface 0), so only the listed interfaces are
-    /// exposed. TypeLibType 2 marks the coclass as creatable.
+    /// No class interface is generated (ClassInterfaceType.None), so only the listed interfaces are
+    /// exposed. FCanCreate marks the coclass as creatable.
     /// </summary>
-    [System.Runtime.InteropServices.ClassInterfaceAttribute(((short)(0)))]
+    [System.Runtime.InteropServices.ClassInterfaceAttribute(System.Runtime.InteropServices.ClassInterfaceType.None)]
     [System.Runtime.InteropServices.ComImportAttribute()]
     [System.Runtime.InteropServices.GuidAttribute("EC3B3C80-5E25-414F-B10D-B98D217ED1A9")]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(2)]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate)]
     [System.Runtime.InteropServices.ComSourceInterfacesAttribute("LormeFen._IIvcEvents\0LormeFen.IIvcEvents\0\0")]
     public class IvcClass : LormeFen.IIvc, LormeFen.Ivc, LormeFen._IIvcEvents_Event, LormeFen.ICmnVisual, LormeFen.IIvcEvents_Event 
     {
@@ -370,10 +370,10 @@ namespace LormeFen {
     {
     }
 
-    [System.Runtime.InteropServices.ClassInterfaceAttribute(((short)(0)))]
+    [System.Runtime.InteropServices.ClassInterfaceAttribute(System.Runtime.InteropServices.ClassInterfaceType.None)]
     [System.Runtime.InteropServices.ComImportAttribute()]
     [System.Runtime.InteropServices.GuidAttribute("D6770BB8-693B-45C3-86E8-349D06B9FF8F")]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(2)]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate)]
     public class SpcClass : LormeFen.ISpc, LormeFen.Spc, LormeFen.ICmnVisual 
     {
         /// <summary>
