@@ -9,8 +9,8 @@ namespace LormeFen
 {
 	/// <summary>
 	/// This interface derived from IDispatch and has no method but
-	/// such as Attach(),Detach and ShowCtrl. Althogh they are at the same name,
-	/// they do perform a diffrent actions at the matched different interface.
+	/// such as Attach(),Detach and ShowCtrl. Although they are at the same name,
+	/// they do perform a different actions at the matched different interface.
 	/// </summary>
 	[ComImport,
 	Guid("82D6C408-5801-4B35-BF12-ECAB6C283874"),

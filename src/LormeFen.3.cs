@@ -13,7 +13,7 @@ namespace LormeFen {
     }
     
     /// <summary>
-    ///TecClass 的 COM 类包装。
+    ///COM class wrapper for TecClass.
     ///</summary>
     [ComImport()]
     [Guid("11C8DC63-F1E7-48E2-AC63-2D52D3C5B9FF")]
@@ -291,7 +291,7 @@ namespace LormeFen {
     }
     
     /// <summary>
-    ///TvcClass 的 COM 类包装。
+    ///COM class wrapper for TvcClass.
     ///</summary>
     [ComImport()]
     [Guid("6E34AF91-C7F1-4C36-98C5-882BD206B30E")]
@@ -371,37 +371,37 @@ namespace LormeFen {
     }
     
     /// <summary>
-    /// Structure VISBUTTON 的定义。
+    /// Definition of the structure VISBUTTON.
     /// </summary>
     [Guid("C17AC678-1D62-4148-99B3-DFC3609750C7")]
     [StructLayout(LayoutKind.Sequential, Pack=4)]
     public struct VISBUTTON {
         
         /// <summary>
-        /// 字段 ButtonID 的定义。
+        /// Definition of the field ButtonID.
         /// </summary>
         public System.Int32 ButtonID;
         
         /// <summary>
-        /// 字段 Enabled 的定义。
+        /// Definition of the field Enabled.
         /// </summary>
         public System.Int16 Enabled;
     }
     
     /// <summary>
-    /// Structure VISTOOLTIP 的定义。
+    /// Definition of the structure VISTOOLTIP.
     /// </summary>
     [Guid("07564D3D-2E5E-49EC-ABE3-F26F085DE50C")]
     [StructLayout(LayoutKind.Sequential, Pack=4)]
     public struct VISTOOLTIP {
         
         /// <summary>
-        /// 字段 ButtonID 的定义。
+        /// Definition of the field ButtonID.
         /// </summary>
         public System.Int32 ButtonID;
         
         /// <summary>
-        /// 字段 Tooltip 的定义。
+        /// Definition of the field Tooltip.
         /// </summary>
         [MarshalAs(UnmanagedType.BStr)]
         public string Tooltip;
@@ -417,7 +417,7 @@ namespace LormeFen {
     }
     
     /// <summary>
-    ///WfcClass 的 COM 类包装。
+    ///COM class wrapper for WfcClass.
     ///</summary>
     [ComImport()]
     [Guid("50305B1A-FA6B-4173-BF13-E09BF407C3AF")]
@@ -462,7 +462,7 @@ namespace LormeFen {
     }
     
     /// <summary>
-    ///WfvcClass 的 COM 类包装。
+    ///COM class wrapper for WfvcClass.
     ///</summary>
     [ComImport()]
     [Guid("A09364A4-4C92-49C8-B12A-22DD37ED3B1E")]
@@ -588,7 +588,7 @@ namespace LormeFen {
 
     
     /// <summary>
-    /// Interface _IDmcEvents 的定义。
+    /// Definition of the interface _IDmcEvents.
     /// </summary>
     [ComImport()]
     [Guid("7D7F2F48-4E84-457B-9DAA-C69BEEC23A4E")]
@@ -597,21 +597,21 @@ namespace LormeFen {
     public interface _IDmcEvents {
         
         /// <summary>
-        /// _IDmcEvents 接口的 OnDropDone 成员的定义。
+        /// Definition of the member OnDropDone of the interface _IDmcEvents.
         /// </summary>
         [PreserveSig]
         [DispId(1)]
         void OnDropDone();
         
         /// <summary>
-        /// _IDmcEvents 接口的 OnQueryDragEnabled 成员的定义。
+        /// Definition of the member OnQueryDragEnabled of the interface _IDmcEvents.
         /// </summary>
         [PreserveSig]
         [DispId(2)]
         void OnQueryDragEnabled([In] System.Boolean PageMove, [In] [Out] ref System.Boolean bEnable);
         
         /// <summary>
-        /// _IDmcEvents 接口的 OnQueryDropEnabled 成员的定义。
+        /// Definition of the member OnQueryDropEnabled of the interface _IDmcEvents.
         /// </summary>
         [PreserveSig]
         [DispId(3)]
@@ -623,19 +623,19 @@ namespace LormeFen {
     using System.Runtime.InteropServices;
     
     /// <summary>
-    /// 事件处理程序定义 _IDmcEvents 事件源接口。
+    /// Event handler delegate for the _IDmcEvents source interface.
     /// </summary>
     [ComVisible(false)]
     public delegate void _IDmcEvents_OnDropDoneEventHandler();
     
     /// <summary>
-    /// 事件处理程序定义 _IDmcEvents 事件源接口。
+    /// Event handler delegate for the _IDmcEvents source interface.
     /// </summary>
     [ComVisible(false)]
     public delegate void _IDmcEvents_OnQueryDragEnabledEventHandler([In] System.Boolean PageMove, out System.Boolean bEnable);
     
     /// <summary>
-    /// 事件处理程序定义 _IDmcEvents 事件源接口。
+    /// Event handler delegate for the _IDmcEvents source interface.
     /// </summary>
     [ComVisible(false)]
     public delegate void _IDmcEvents_OnQueryDropEnabledEventHandler([In] [MarshalAs(UnmanagedType.IDispatch)] object SrcDocument, [In] System.Boolean PageMove, [In] System.Int32 PageCount, [In] System.Int32 DropIndex, out System.Boolean bEnable);

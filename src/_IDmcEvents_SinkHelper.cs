@@ -10,17 +10,17 @@ namespace LormeFen
 	public sealed class _IDmcEvents_SinkHelper : LormeFen._IDmcEvents
 	{
 		// This is the cookie identifying the connection point 
-        #region "Public and Protected varaibles - m_OnQueryDropEnabledDelegate"
+        #region "Public and Protected variables - m_OnQueryDropEnabledDelegate"
 		public LormeFen._IDmcEvents_OnQueryDropEnabledEventHandler m_OnQueryDropEnabledDelegate;
         #endregion
-        #region "Public and Protected varaibles - m_OnQueryDragEnabledDelegate"
+        #region "Public and Protected variables - m_OnQueryDragEnabledDelegate"
 		/// <summary>
 		/// Null until a subscriber is attached; the callback then returns without setting the ref
 		/// argument.
 		/// </summary>
 		public LormeFen._IDmcEvents_OnQueryDragEnabledEventHandler m_OnQueryDragEnabledDelegate;
         #endregion
-        #region "Public and Protected varaibles - m_OnDropDoneDelegate"
+        #region "Public and Protected variables - m_OnDropDoneDelegate"
 		public LormeFen._IDmcEvents_OnDropDoneEventHandler m_OnDropDoneDelegate;
         #endregion
 		/// <summary>
