@@ -36,7 +36,7 @@ namespace LormeFen
             // exception. In that case m_ConnectionPoint stays null and no list is created, so the
             // next add tries again.
             this.m_ConnectionPointContainer.FindConnectionPoint(ref tempGuid, out tempConnectionPoint);
-            this.m_ConnectionPoint = (System.Runtime.InteropServices.UCOMIConnectionPoint)(tempConnectionPoint);
+            this.m_ConnectionPoint = tempConnectionPoint;
             // Init always starts a new, empty list. That is valid only because it is called only
             // while no helper is connected.
             this.m_aEventSinkHelpers = new System.Collections.ArrayList();
@@ -53,7 +53,7 @@ namespace LormeFen
                 {
                     // A null connection point means no handler is subscribed, either before the
                     // first add or after the last remove. Init connects only at that moment.
-                    if ((object)this.m_ConnectionPoint == null)
+                    if (this.m_ConnectionPoint == null)
                     {
                         this.Init();
                     }
@@ -65,11 +65,11 @@ namespace LormeFen
                     // Advise runs before the helper is given its cookie and delegate and before it
                     // joins the list. If Advise throws, nothing is recorded, and the list holds
                     // only helpers the connection point accepted.
-                    this.m_ConnectionPoint.Advise((object)tempSinkHelper, out tempCookie);
+                    this.m_ConnectionPoint.Advise(tempSinkHelper, out tempCookie);
                     // The cookie is the only way to end this helper's connection later in remove.
                     tempSinkHelper.m_dwCookie = tempCookie;
                     tempSinkHelper.m_AfterZonesChangedDelegate = value;
-                    this.m_aEventSinkHelpers.Add((object)tempSinkHelper);
+                    this.m_aEventSinkHelpers.Add(tempSinkHelper);
                 }
                 finally
                 {
@@ -96,13 +96,13 @@ namespace LormeFen
                             IIvcEvents_SinkHelper tempSinkHelper = (IIvcEvents_SinkHelper)(this.m_aEventSinkHelpers[tempHelperCounter]);
                             // Every helper carries a delegate for exactly one event. Helpers
                             // subscribed to other events have null here and are passed over.
-                            if ((object)tempSinkHelper.m_AfterZonesChangedDelegate != null)
+                            if (tempSinkHelper.m_AfterZonesChangedDelegate != null)
                             {
                                 // Delegate.Equals compares target and method, and the whole
                                 // invocation list for multicast delegates. A new delegate built
                                 // from the same method on the same object therefore matches the
                                 // stored one.
-                                if (tempSinkHelper.m_AfterZonesChangedDelegate.Equals(value) == true)
+                                if (tempSinkHelper.m_AfterZonesChangedDelegate.Equals(value))
                                 {
                                     // The helper leaves the list before its connection ends.
                                     // Unadvise uses the cookie this helper got from Advise, and
@@ -138,7 +138,7 @@ namespace LormeFen
                             // The counter advances only past helpers that did not match. Once it
                             // reaches the count read at the start, the handler was not found and
                             // the list is unchanged.
-                            tempHelperCounter = (System.Int32)(tempHelperCounter + 1); 
+                            tempHelperCounter = tempHelperCounter + 1; 
                         }
                         while (tempHelperCounter < tempHelperNum);
                     }
@@ -160,16 +160,16 @@ namespace LormeFen
                 System.Threading.Monitor.Enter(this);
                 try
                 {
-                    if ((object)this.m_ConnectionPoint == null)
+                    if (this.m_ConnectionPoint == null)
                     {
                         this.Init();
                     }
                     IIvcEvents_SinkHelper tempSinkHelper = new IIvcEvents_SinkHelper();
                     System.Int32 tempCookie = 0;
-                    this.m_ConnectionPoint.Advise((object)tempSinkHelper, out tempCookie);
+                    this.m_ConnectionPoint.Advise(tempSinkHelper, out tempCookie);
                     tempSinkHelper.m_dwCookie = tempCookie;
                     tempSinkHelper.m_BeforeZonesChangedDelegate = value;
-                    this.m_aEventSinkHelpers.Add((object)tempSinkHelper);
+                    this.m_aEventSinkHelpers.Add(tempSinkHelper);
                 }
                 finally
                 {
@@ -188,9 +188,9 @@ namespace LormeFen
                         do
                         {
                             IIvcEvents_SinkHelper tempSinkHelper = (IIvcEvents_SinkHelper)(this.m_aEventSinkHelpers[tempHelperCounter]);
-                            if ((object)tempSinkHelper.m_BeforeZonesChangedDelegate != null)
+                            if (tempSinkHelper.m_BeforeZonesChangedDelegate != null)
                             {
-                                if (tempSinkHelper.m_BeforeZonesChangedDelegate.Equals(value) == true)
+                                if (tempSinkHelper.m_BeforeZonesChangedDelegate.Equals(value))
                                 {
                                     this.m_aEventSinkHelpers.RemoveAt(tempHelperCounter);
                                     this.m_ConnectionPoint.Unadvise(tempSinkHelper.m_dwCookie);
@@ -204,7 +204,7 @@ namespace LormeFen
                                     break;
                                 }
                             }
-                            tempHelperCounter = (System.Int32)(tempHelperCounter + 1); 
+                            tempHelperCounter = tempHelperCounter + 1; 
                         }
                         while (tempHelperCounter < tempHelperNum);
                     }
@@ -226,16 +226,16 @@ namespace LormeFen
                 System.Threading.Monitor.Enter(this);
                 try
                 {
-                    if ((object)this.m_ConnectionPoint == null)
+                    if (this.m_ConnectionPoint == null)
                     {
                         this.Init();
                     }
                     IIvcEvents_SinkHelper tempSinkHelper = new IIvcEvents_SinkHelper();
                     System.Int32 tempCookie = 0;
-                    this.m_ConnectionPoint.Advise((object)tempSinkHelper, out tempCookie);
+                    this.m_ConnectionPoint.Advise(tempSinkHelper, out tempCookie);
                     tempSinkHelper.m_dwCookie = tempCookie;
                     tempSinkHelper.m_ActiveZoneChangedDelegate = value;
-                    this.m_aEventSinkHelpers.Add((object)tempSinkHelper);
+                    this.m_aEventSinkHelpers.Add(tempSinkHelper);
                 }
                 finally
                 {
@@ -254,9 +254,9 @@ namespace LormeFen
                         do
                         {
                             IIvcEvents_SinkHelper tempSinkHelper = (IIvcEvents_SinkHelper)(this.m_aEventSinkHelpers[tempHelperCounter]);
-                            if ((object)tempSinkHelper.m_ActiveZoneChangedDelegate != null)
+                            if (tempSinkHelper.m_ActiveZoneChangedDelegate != null)
                             {
-                                if (tempSinkHelper.m_ActiveZoneChangedDelegate.Equals(value) == true)
+                                if (tempSinkHelper.m_ActiveZoneChangedDelegate.Equals(value))
                                 {
                                     this.m_aEventSinkHelpers.RemoveAt(tempHelperCounter);
                                     this.m_ConnectionPoint.Unadvise(tempSinkHelper.m_dwCookie);
@@ -273,7 +273,7 @@ namespace LormeFen
                                     break;
                                 }
                             }
-                            tempHelperCounter = (System.Int32)(tempHelperCounter + 1); 
+                            tempHelperCounter = tempHelperCounter + 1; 
                         }
                         while (tempHelperCounter < tempHelperNum);
                     }
@@ -295,16 +295,16 @@ namespace LormeFen
                 System.Threading.Monitor.Enter(this);
                 try
                 {
-                    if ((object)this.m_ConnectionPoint == null)
+                    if (this.m_ConnectionPoint == null)
                     {
                         this.Init();
                     }
                     IIvcEvents_SinkHelper tempSinkHelper = new IIvcEvents_SinkHelper();
                     System.Int32 tempCookie = 0;
-                    this.m_ConnectionPoint.Advise((object)tempSinkHelper, out tempCookie);
+                    this.m_ConnectionPoint.Advise(tempSinkHelper, out tempCookie);
                     tempSinkHelper.m_dwCookie = tempCookie;
                     tempSinkHelper.m_AfterZoneCustomDrawingDelegate = value;
-                    this.m_aEventSinkHelpers.Add((object)tempSinkHelper);
+                    this.m_aEventSinkHelpers.Add(tempSinkHelper);
                 }
                 finally
                 {
@@ -323,9 +323,9 @@ namespace LormeFen
                         do
                         {
                             IIvcEvents_SinkHelper tempSinkHelper = (IIvcEvents_SinkHelper)(this.m_aEventSinkHelpers[tempHelperCounter]);
-                            if ((object)tempSinkHelper.m_AfterZoneCustomDrawingDelegate != null)
+                            if (tempSinkHelper.m_AfterZoneCustomDrawingDelegate != null)
                             {
-                                if (tempSinkHelper.m_AfterZoneCustomDrawingDelegate.Equals(value) == true)
+                                if (tempSinkHelper.m_AfterZoneCustomDrawingDelegate.Equals(value))
                                 {
                                     this.m_aEventSinkHelpers.RemoveAt(tempHelperCounter);
                                     this.m_ConnectionPoint.Unadvise(tempSinkHelper.m_dwCookie);
@@ -339,7 +339,7 @@ namespace LormeFen
                                     break;
                                 }
                             }
-                            tempHelperCounter = (System.Int32)(tempHelperCounter + 1); 
+                            tempHelperCounter = tempHelperCounter + 1; 
                         }
                         while (tempHelperCounter < tempHelperNum);
                     }
@@ -361,16 +361,16 @@ namespace LormeFen
                 System.Threading.Monitor.Enter(this);
                 try
                 {
-                    if ((object)this.m_ConnectionPoint == null)
+                    if (this.m_ConnectionPoint == null)
                     {
                         this.Init();
                     }
                     IIvcEvents_SinkHelper tempSinkHelper = new IIvcEvents_SinkHelper();
                     System.Int32 tempCookie = 0;
-                    this.m_ConnectionPoint.Advise((object)tempSinkHelper, out tempCookie);
+                    this.m_ConnectionPoint.Advise(tempSinkHelper, out tempCookie);
                     tempSinkHelper.m_dwCookie = tempCookie;
                     tempSinkHelper.m_BeforeZoneCustomDrawingDelegate = value;
-                    this.m_aEventSinkHelpers.Add((object)tempSinkHelper);
+                    this.m_aEventSinkHelpers.Add(tempSinkHelper);
                 }
                 finally
                 {
@@ -389,9 +389,9 @@ namespace LormeFen
                         do
                         {
                             IIvcEvents_SinkHelper tempSinkHelper = (IIvcEvents_SinkHelper)(this.m_aEventSinkHelpers[tempHelperCounter]);
-                            if ((object)tempSinkHelper.m_BeforeZoneCustomDrawingDelegate != null)
+                            if (tempSinkHelper.m_BeforeZoneCustomDrawingDelegate != null)
                             {
-                                if (tempSinkHelper.m_BeforeZoneCustomDrawingDelegate.Equals(value) == true)
+                                if (tempSinkHelper.m_BeforeZoneCustomDrawingDelegate.Equals(value))
                                 {
                                     this.m_aEventSinkHelpers.RemoveAt(tempHelperCounter);
                                     this.m_ConnectionPoint.Unadvise(tempSinkHelper.m_dwCookie);
@@ -405,7 +405,7 @@ namespace LormeFen
                                     break;
                                 }
                             }
-                            tempHelperCounter = (System.Int32)(tempHelperCounter + 1); 
+                            tempHelperCounter = tempHelperCounter + 1; 
                         }
                         while (tempHelperCounter < tempHelperNum);
                     }
@@ -427,16 +427,16 @@ namespace LormeFen
                 System.Threading.Monitor.Enter(this);
                 try
                 {
-                    if ((object)this.m_ConnectionPoint == null)
+                    if (this.m_ConnectionPoint == null)
                     {
                         this.Init();
                     }
                     IIvcEvents_SinkHelper tempSinkHelper = new IIvcEvents_SinkHelper();
                     System.Int32 tempCookie = 0;
-                    this.m_ConnectionPoint.Advise((object)tempSinkHelper, out tempCookie);
+                    this.m_ConnectionPoint.Advise(tempSinkHelper, out tempCookie);
                     tempSinkHelper.m_dwCookie = tempCookie;
                     tempSinkHelper.m_AfterCustomPaintDelegate = value;
-                    this.m_aEventSinkHelpers.Add((object)tempSinkHelper);
+                    this.m_aEventSinkHelpers.Add(tempSinkHelper);
                 }
                 finally
                 {
@@ -455,9 +455,9 @@ namespace LormeFen
                         do
                         {
                             IIvcEvents_SinkHelper tempSinkHelper = (IIvcEvents_SinkHelper)(this.m_aEventSinkHelpers[tempHelperCounter]);
-                            if ((object)tempSinkHelper.m_AfterCustomPaintDelegate != null)
+                            if (tempSinkHelper.m_AfterCustomPaintDelegate != null)
                             {
-                                if (tempSinkHelper.m_AfterCustomPaintDelegate.Equals(value) == true)
+                                if (tempSinkHelper.m_AfterCustomPaintDelegate.Equals(value))
                                 {
                                     this.m_aEventSinkHelpers.RemoveAt(tempHelperCounter);
                                     this.m_ConnectionPoint.Unadvise(tempSinkHelper.m_dwCookie);
@@ -471,7 +471,7 @@ namespace LormeFen
                                     break;
                                 }
                             }
-                            tempHelperCounter = (System.Int32)(tempHelperCounter + 1); 
+                            tempHelperCounter = tempHelperCounter + 1; 
                         }
                         while (tempHelperCounter < tempHelperNum);
                     }
@@ -493,16 +493,16 @@ namespace LormeFen
                 System.Threading.Monitor.Enter(this);
                 try
                 {
-                    if ((object)this.m_ConnectionPoint == null)
+                    if (this.m_ConnectionPoint == null)
                     {
                         this.Init();
                     }
                     IIvcEvents_SinkHelper tempSinkHelper = new IIvcEvents_SinkHelper();
                     System.Int32 tempCookie = 0;
-                    this.m_ConnectionPoint.Advise((object)tempSinkHelper, out tempCookie);
+                    this.m_ConnectionPoint.Advise(tempSinkHelper, out tempCookie);
                     tempSinkHelper.m_dwCookie = tempCookie;
                     tempSinkHelper.m_BeforeCustomPaintDelegate = value;
-                    this.m_aEventSinkHelpers.Add((object)tempSinkHelper);
+                    this.m_aEventSinkHelpers.Add(tempSinkHelper);
                 }
                 finally
                 {
@@ -521,9 +521,9 @@ namespace LormeFen
                         do
                         {
                             IIvcEvents_SinkHelper tempSinkHelper = (IIvcEvents_SinkHelper)(this.m_aEventSinkHelpers[tempHelperCounter]);
-                            if ((object)tempSinkHelper.m_BeforeCustomPaintDelegate != null)
+                            if (tempSinkHelper.m_BeforeCustomPaintDelegate != null)
                             {
-                                if (tempSinkHelper.m_BeforeCustomPaintDelegate.Equals(value) == true)
+                                if (tempSinkHelper.m_BeforeCustomPaintDelegate.Equals(value))
                                 {
                                     this.m_aEventSinkHelpers.RemoveAt(tempHelperCounter);
                                     this.m_ConnectionPoint.Unadvise(tempSinkHelper.m_dwCookie);
@@ -540,7 +540,7 @@ namespace LormeFen
                                     break;
                                 }
                             }
-                            tempHelperCounter = (System.Int32)(tempHelperCounter + 1); 
+                            tempHelperCounter = tempHelperCounter + 1; 
                         }
                         while (tempHelperCounter < tempHelperNum);
                     }
@@ -562,16 +562,16 @@ namespace LormeFen
                 System.Threading.Monitor.Enter(this);
                 try
                 {
-                    if ((object)this.m_ConnectionPoint == null)
+                    if (this.m_ConnectionPoint == null)
                     {
                         this.Init();
                     }
                     IIvcEvents_SinkHelper tempSinkHelper = new IIvcEvents_SinkHelper();
                     System.Int32 tempCookie = 0;
-                    this.m_ConnectionPoint.Advise((object)tempSinkHelper, out tempCookie);
+                    this.m_ConnectionPoint.Advise(tempSinkHelper, out tempCookie);
                     tempSinkHelper.m_dwCookie = tempCookie;
                     tempSinkHelper.m_ReorderingFinishedDelegate = value;
-                    this.m_aEventSinkHelpers.Add((object)tempSinkHelper);
+                    this.m_aEventSinkHelpers.Add(tempSinkHelper);
                 }
                 finally
                 {
@@ -590,9 +590,9 @@ namespace LormeFen
                         do
                         {
                             IIvcEvents_SinkHelper tempSinkHelper = (IIvcEvents_SinkHelper)(this.m_aEventSinkHelpers[tempHelperCounter]);
-                            if ((object)tempSinkHelper.m_ReorderingFinishedDelegate != null)
+                            if (tempSinkHelper.m_ReorderingFinishedDelegate != null)
                             {
-                                if (tempSinkHelper.m_ReorderingFinishedDelegate.Equals(value) == true)
+                                if (tempSinkHelper.m_ReorderingFinishedDelegate.Equals(value))
                                 {
                                     this.m_aEventSinkHelpers.RemoveAt(tempHelperCounter);
                                     this.m_ConnectionPoint.Unadvise(tempSinkHelper.m_dwCookie);
@@ -606,7 +606,7 @@ namespace LormeFen
                                     break;
                                 }
                             }
-                            tempHelperCounter = (System.Int32)(tempHelperCounter + 1); 
+                            tempHelperCounter = tempHelperCounter + 1; 
                         }
                         while (tempHelperCounter < tempHelperNum);
                     }
@@ -628,16 +628,16 @@ namespace LormeFen
                 System.Threading.Monitor.Enter(this);
                 try
                 {
-                    if ((object)this.m_ConnectionPoint == null)
+                    if (this.m_ConnectionPoint == null)
                     {
                         this.Init();
                     }
                     IIvcEvents_SinkHelper tempSinkHelper = new IIvcEvents_SinkHelper();
                     System.Int32 tempCookie = 0;
-                    this.m_ConnectionPoint.Advise((object)tempSinkHelper, out tempCookie);
+                    this.m_ConnectionPoint.Advise(tempSinkHelper, out tempCookie);
                     tempSinkHelper.m_dwCookie = tempCookie;
                     tempSinkHelper.m_MouseMovedToDelegate = value;
-                    this.m_aEventSinkHelpers.Add((object)tempSinkHelper);
+                    this.m_aEventSinkHelpers.Add(tempSinkHelper);
                 }
                 finally
                 {
@@ -656,9 +656,9 @@ namespace LormeFen
                         do
                         {
                             IIvcEvents_SinkHelper tempSinkHelper = (IIvcEvents_SinkHelper)(this.m_aEventSinkHelpers[tempHelperCounter]);
-                            if ((object)tempSinkHelper.m_MouseMovedToDelegate != null)
+                            if (tempSinkHelper.m_MouseMovedToDelegate != null)
                             {
-                                if (tempSinkHelper.m_MouseMovedToDelegate.Equals(value) == true)
+                                if (tempSinkHelper.m_MouseMovedToDelegate.Equals(value))
                                 {
                                     this.m_aEventSinkHelpers.RemoveAt(tempHelperCounter);
                                     this.m_ConnectionPoint.Unadvise(tempSinkHelper.m_dwCookie);
@@ -672,7 +672,7 @@ namespace LormeFen
                                     break;
                                 }
                             }
-                            tempHelperCounter = (System.Int32)(tempHelperCounter + 1); 
+                            tempHelperCounter = tempHelperCounter + 1; 
                         }
                         while (tempHelperCounter < tempHelperNum);
                     }
@@ -694,16 +694,16 @@ namespace LormeFen
                 System.Threading.Monitor.Enter(this);
                 try
                 {
-                    if ((object)this.m_ConnectionPoint == null)
+                    if (this.m_ConnectionPoint == null)
                     {
                         this.Init();
                     }
                     IIvcEvents_SinkHelper tempSinkHelper = new IIvcEvents_SinkHelper();
                     System.Int32 tempCookie = 0;
-                    this.m_ConnectionPoint.Advise((object)tempSinkHelper, out tempCookie);
+                    this.m_ConnectionPoint.Advise(tempSinkHelper, out tempCookie);
                     tempSinkHelper.m_dwCookie = tempCookie;
                     tempSinkHelper.m_MouseButtonUpDelegate = value;
-                    this.m_aEventSinkHelpers.Add((object)tempSinkHelper);
+                    this.m_aEventSinkHelpers.Add(tempSinkHelper);
                 }
                 finally
                 {
@@ -722,9 +722,9 @@ namespace LormeFen
                         do
                         {
                             IIvcEvents_SinkHelper tempSinkHelper = (IIvcEvents_SinkHelper)(this.m_aEventSinkHelpers[tempHelperCounter]);
-                            if ((object)tempSinkHelper.m_MouseButtonUpDelegate != null)
+                            if (tempSinkHelper.m_MouseButtonUpDelegate != null)
                             {
-                                if (tempSinkHelper.m_MouseButtonUpDelegate.Equals(value) == true)
+                                if (tempSinkHelper.m_MouseButtonUpDelegate.Equals(value))
                                 {
                                     this.m_aEventSinkHelpers.RemoveAt(tempHelperCounter);
                                     this.m_ConnectionPoint.Unadvise(tempSinkHelper.m_dwCookie);
@@ -738,7 +738,7 @@ namespace LormeFen
                                     break;
                                 }
                             }
-                            tempHelperCounter = (System.Int32)(tempHelperCounter + 1); 
+                            tempHelperCounter = tempHelperCounter + 1; 
                         }
                         while (tempHelperCounter < tempHelperNum);
                     }
@@ -760,16 +760,16 @@ namespace LormeFen
                 System.Threading.Monitor.Enter(this);
                 try
                 {
-                    if ((object)this.m_ConnectionPoint == null)
+                    if (this.m_ConnectionPoint == null)
                     {
                         this.Init();
                     }
                     IIvcEvents_SinkHelper tempSinkHelper = new IIvcEvents_SinkHelper();
                     System.Int32 tempCookie = 0;
-                    this.m_ConnectionPoint.Advise((object)tempSinkHelper, out tempCookie);
+                    this.m_ConnectionPoint.Advise(tempSinkHelper, out tempCookie);
                     tempSinkHelper.m_dwCookie = tempCookie;
                     tempSinkHelper.m_MouseButtonDownDelegate = value;
-                    this.m_aEventSinkHelpers.Add((object)tempSinkHelper);
+                    this.m_aEventSinkHelpers.Add(tempSinkHelper);
                 }
                 finally
                 {
@@ -788,9 +788,9 @@ namespace LormeFen
                         do
                         {
                             IIvcEvents_SinkHelper tempSinkHelper = (IIvcEvents_SinkHelper)(this.m_aEventSinkHelpers[tempHelperCounter]);
-                            if ((object)tempSinkHelper.m_MouseButtonDownDelegate != null)
+                            if (tempSinkHelper.m_MouseButtonDownDelegate != null)
                             {
-                                if (tempSinkHelper.m_MouseButtonDownDelegate.Equals(value) == true)
+                                if (tempSinkHelper.m_MouseButtonDownDelegate.Equals(value))
                                 {
                                     this.m_aEventSinkHelpers.RemoveAt(tempHelperCounter);
                                     this.m_ConnectionPoint.Unadvise(tempSinkHelper.m_dwCookie);
@@ -807,7 +807,7 @@ namespace LormeFen
                                     break;
                                 }
                             }
-                            tempHelperCounter = (System.Int32)(tempHelperCounter + 1); 
+                            tempHelperCounter = tempHelperCounter + 1; 
                         }
                         while (tempHelperCounter < tempHelperNum);
                     }
@@ -836,7 +836,7 @@ namespace LormeFen
             System.Threading.Monitor.Enter(this);
             try
             {
-                if ((object)this.m_ConnectionPoint != null)
+                if (this.m_ConnectionPoint != null)
                 {
                     foreach (IIvcEvents_SinkHelper tempSinkHelper in this.m_aEventSinkHelpers)
                     {

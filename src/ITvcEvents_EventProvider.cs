@@ -126,7 +126,7 @@ namespace LormeFen
                 0x87, 0x24, 0x73, 0xa4, 0x4f, 0x43
              });
             this.m_ConnectionPointContainer.FindConnectionPoint(ref riid, out ppCP);
-            this.m_ConnectionPoint = (UCOMIConnectionPoint) ppCP;
+            this.m_ConnectionPoint = ppCP;
             this.m_aEventSinkHelpers = new ArrayList();
         }
 

@@ -30,7 +30,7 @@ namespace LormeFen{
 			System.Runtime.InteropServices.UCOMIConnectionPoint tempCP = null;
 			System.Guid tempGUID = new System.Guid(new byte[]{0x37,0x99,0x55,0x00,0xc4,0x51,0xd8,0x46,0x9d,0x94,0x54,0x59,0x55,0x50,0xa9,0x95});
 			m_ConnectionPointContainer.FindConnectionPoint(ref tempGUID,out tempCP);
-			m_ConnectionPoint = (UCOMIConnectionPoint)tempCP;
+			m_ConnectionPoint = tempCP;
 			m_aEventSinkHelpers = new System.Collections.ArrayList();
 		}
 

@@ -23,7 +23,7 @@ namespace LormeFen{
 			System.Runtime.InteropServices.UCOMIConnectionPoint tempCP = null;
 			System.Guid tempGUID = new System.Guid(new byte[]{0x48,0x2f,0x7f,0x7d,0x84,0x4e,0x7b,0x45,0x9d,0xaa,0xc6,0x9b,0xee,0xc2,0x3a,0x4e});
 			m_ConnectionPointContainer.FindConnectionPoint(ref tempGUID,out tempCP);
-			m_ConnectionPoint = (UCOMIConnectionPoint)tempCP;
+			m_ConnectionPoint = tempCP;
 			m_aEventSinkHelpers = new System.Collections.ArrayList();
 		}
 

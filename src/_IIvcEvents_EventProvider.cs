@@ -58,7 +58,7 @@ namespace LormeFen {
 			// Called only while an add method holds the lock, so two first subscriptions cannot
 			// both look up and overwrite the connection point.
 			m_ConnectionPointContainer.FindConnectionPoint(ref eventsGuid, out tmp);
-			m_ConnectionPoint = ((UCOMIConnectionPoint)(tmp));
+			m_ConnectionPoint = tmp;
 			// A new list each time, because the old one is dropped along with the connection point
 			// when the last handler goes.
 			m_aEventSinkHelpers = new ArrayList();

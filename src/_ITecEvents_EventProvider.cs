@@ -55,7 +55,7 @@ namespace LormeFen {
 			// Runs only under the add method's lock, so concurrent first subscriptions cannot
 			// race.
 			m_ConnectionPointContainer.FindConnectionPoint(ref eventsGuid, out tmp);
-			m_ConnectionPoint = ((UCOMIConnectionPoint)(tmp));
+			m_ConnectionPoint = tmp;
 			m_aEventSinkHelpers = new ArrayList();
 		}
 		

@@ -23,7 +23,7 @@ namespace LormeFen
             // any byte makes FindConnectionPoint look up a different interface.
             Guid g = new Guid(new Byte[] { 0x54, 0x85, 0x1F, 0xBA, 0xAF, 0xD7, 0x9D, 0x45, 0xA2, 0xE1, 0xF2, 0x7C, 0xE3, 0x5C, 0x28, 0x52 });
             m_ConnectionPointContainer.FindConnectionPoint(ref g,out tmp);
-            m_ConnectionPoint = (UCOMIConnectionPoint)tmp;
+            m_ConnectionPoint = tmp;
             m_aEventSinkHelpers = new ArrayList();
         }
 
@@ -229,7 +229,7 @@ namespace LormeFen
             // connection point.
             Guid g = new Guid(new Byte[] { 0x72, 0x71, 0xD9, 0x46, 0x58, 0xC1, 0x83, 0x41, 0xA8, 0x90, 0x8F, 0x12, 0x63, 0xC2, 0x37, 0x43 });
             m_ConnectionPointContainer.FindConnectionPoint(ref g,out tmp);
-            m_ConnectionPoint = (UCOMIConnectionPoint)tmp;
+            m_ConnectionPoint = tmp;
             m_aEventSinkHelpers = new ArrayList();
         }
 
@@ -492,7 +492,7 @@ namespace LormeFen
             // the first provider's, but this identifier selects a different connection point.
             Guid g = new Guid(new Byte[] { 0xA7, 0x6E, 0x2A, 0xF8, 0x0F, 0x31, 0x78, 0x46, 0xA9, 0x18, 0x19, 0x49, 0x68, 0x35, 0x62, 0x5F });
             m_ConnectionPointContainer.FindConnectionPoint(ref g,out tmp);
-            m_ConnectionPoint = (UCOMIConnectionPoint)tmp;
+            m_ConnectionPoint = tmp;
             m_aEventSinkHelpers = new ArrayList();
         }
 
