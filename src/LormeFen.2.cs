@@ -75,8 +75,8 @@ namespace LormeFen {
     }
 
     /// <summary>
-    /// Hidden (16) in the type library. These delegates are the managed form of the source
-    /// interface methods, and their signatures must stay identical to IWfvcEvents.
+    /// These delegates are the managed form of the source interface methods, and their signatures
+    /// must stay identical to IWfvcEvents.
     /// </summary>
     [System.Runtime.InteropServices.ComVisibleAttribute(false)]
     public delegate bool IWfvcEvents_OnKeyPressedEventHandler([System.Runtime.InteropServices.InAttribute()] int lVKeyCode, [System.Runtime.InteropServices.InAttribute()] int lKeyEvent, [System.Runtime.InteropServices.InAttribute()] int lItemID);
