@@ -82,20 +82,14 @@ namespace LormeFen
 		/// </summary> 
 		internal _IDmcEvents_SinkHelper()
 		{
-            #region "Default constructor - _IDmcEvents_SinkHelper()"
 			//--- Init the cookie to bad 
 			m_dwCookie = 0;//this assignment can be omitted because the initial value is 0.
 
 			//--- Init the delegate to null 
 			m_OnQueryDropEnabledDelegate = null;
-            #endregion
-            #region "Default constructor - _IDmcEvents_SinkHelper()"
 			// Each delegate starts null so the callbacks are no-ops until a handler is assigned.
 			m_OnQueryDragEnabledDelegate = null;
-            #endregion
-            #region "Default constructor - _IDmcEvents_SinkHelper()"
 			m_OnDropDoneDelegate = null;
-            #endregion
 		}
 	}
 
